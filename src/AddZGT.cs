@@ -1,0 +1,928 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.Reflection;
+using Microsoft.Office.Tools.Word;
+using Office = Microsoft.Office.Core;
+using Word = Microsoft.Office.Interop.Word;
+namespace MyWord
+{
+    /// <summary>
+    /// 主观题类
+    /// </summary>
+    public partial class AddZGT : Form
+    {
+        //word表格类
+        private Word.Table WordTable;
+        //单元格类
+        private Word.Cell aCell;
+        //range类
+        private Word.Range MyRange;
+        private Word.Range CusorRange;
+        //范围类
+        private Word.Range TempRange;
+        //文本框类
+        private Word.Shape WordTextBox;
+        //word.shape
+        private Word.Shape SelectSubQueAreaObj;
+        //该题目的临时答题区域信息
+        private RecordArea tempArea;
+        //放置整个大题的临时答题区域信息
+        private RecordArea BigQArea;
+        //大题大题个数
+        private int BigQueCount;
+        //行数
+        private int RowNum;
+        private int End_;
+        //题目序号
+        private int SubQueNo;
+        private int RowCount;
+        //题目文本框的底部距离大题区域起始点的距离，为定义大题答题区域作准备
+        private float BigQueObjBottom;
+        private float tempCursorTop;
+        private float tempBottom;
+        private float RowHeight;
+        private float InsertBigQueHeight;
+        private float ZuoWenHeight;
+        private float HeightRowZuoWen;
+        private bool HasSubQueInDown;
+        private bool HasSubQueInUp;
+        private bool UnderLine;
+        //大题标题
+        private string DaTiTitle;
+        private string TempStr;
+        /// <summary>
+        /// 创建一个数组，用来放置插入的大小题题号
+        /// </summary>
+        private string[] slTiHao;
+        /// <summary>
+        /// These are the sizes of one cell of the choice-answer grid in centimetres. Both layouts
+        /// derive the column count, the table row heights and the frame height from them.
+        /// </summary>
+        private float ChoiceQueGeZiWidth = (float)0.5;
+        private float ChoiceQueGeZiHeight = (float)0.4;
+        /// <summary>
+        /// The choice-grid methods set this to the table's total row count.
+        /// </summary>
+        private int RowsNum;
+        /// <summary>
+        /// 设置窗体构造函数
+        /// </summary>
+        public AddZGT()
+        {
+            InitializeComponent();
+
+            // This must run after InitializeComponent, which creates txtNumber and sets its
+            // default text; it replaces that default with CommenModel.ZGTNumber.
+            txtNumber.Text = CommenModel.ZGTNumber.ToString();
+        }
+        /// <summary>
+        /// 常用类的实例
+        /// </summary>
+        CommenClass commen = new CommenClass();
+        object oMissing = System.Reflection.Missing.Value;
+        /// <summary>
+        /// 取消按钮
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        /// <summary>
+        /// 生成按钮
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Any exception from MainF is caught here, and the form stays open so the user can
+                // try again.
+                MainF();
+            }
+            catch (Exception ex)
+            {
+                // The notice shows only this prefix; the full exception text goes to the log
+                // below.
+                string str = "操作异常：";
+                //输出提示信息
+                MessageBox.Show(str, "提示");
+                commen.WritLog(ex.ToString());
+            }
+        }
+        /// <summary>
+        /// 插入空格
+        /// </summary>
+        /// <param name="str"></param>
+        /// <returns></returns>
+        private string Space(string str)
+        {
+            // Returns four spaces for each character of str, so "ab" gives 8 spaces; the
+            // characters themselves are not copied. A null str throws.
+            StringBuilder sb = new StringBuilder();
+            for (int i = str.Length, j = 0; j < i; j++)
+            {
+                sb.Append("    ");
+            }
+            return sb.ToString();
+        }
+        /// <summary>
+        /// 插入作文格子
+        /// </summary>
+        /// <param name="wa">当前操作的word应用程序</param>
+        /// <param name="wd">当前操作的word文档</param>
+        /// <param name="range">当前操作的word对象</param>
+        /// <param name="NumRows">插入的行数</param>
+        /// <param name="NumColumns">插入的列数</param>
+        /// <param name="GridHeight">格子高度</param>
+        /// <param name="GridSpacing">格子间距</param>
+        /// <param name="BeginWordCount">开始插入格子的字数</param>
+        /// <param name="ZiShuTip">几字一行的参数</param>
+        private void InsertZuoWenGeZi(Word.Application wa, Word.Document wd, Word.Range range, int NumRows, int NumColumns, float GridHeight, float GridSpacing, int BeginWordCount, int ZiShuTip)
+        {
+            int a,b;
+            int i = 1;
+            // a counts cells across the whole grid, starting after BeginWordCount, and it is
+            // raised before use, so the first cell is number BeginWordCount + 1. Example:
+            // BeginWordCount 80, 3 rows of 20 columns and ZiShuTip 100 put the label 100 under row
+            // 1, column 20, and the label 140 under the last cell.
+            a = BeginWordCount;
+            // The table has NumRows * 2 + 1 rows. Odd rows are thin spacing rows of GridSpacing
+            // cm, and rows 2 to 2 * NumRows are the writing rows of GridHeight cm. Example:
+            // NumRows 3 gives 7 rows, with writing rows 2, 4 and 6.
+            WordTable = commen.InsertTable(CommenModel.Wd, MyRange, NumRows * 2 + 1, NumColumns);
+            // Inner vertical lines are removed for the whole table first and restored only on the
+            // writing rows, so the spacing rows show no column lines.
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderVertical].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+            WordTable.Rows.HeightRule = Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly;   //行高度规则
+            //定义表格内文字的位置，垂直位于顶部
+            WordTable.Range.Cells.VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
+            // No gap is left between cells, so neighbouring grid boxes share one border.
+            WordTable.Spacing = 0;
+            // Every row starts at the spacing height, and the loop then raises only the writing
+            // rows to GridHeight, so this call must come before the loop.
+            WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(GridSpacing), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
+            for (; i < NumRows + 1; i++)
+            {
+                WordTable.Rows[2 * i].Height = CommenModel.Wa.CentimetersToPoints(GridHeight);
+                WordTable.Rows[2 * i].Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderVertical].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
+
+                for (int j = 1; j <= NumColumns; j++)
+                {
+                    a++;
+                    //四位数以上的数字使用较小的字号
+                    b = 7;
+                    if (a > 999)
+                    {
+                        b = 5;
+                    }
+                    if (a % ZiShuTip == 0)
+                    {
+                        // The count goes in the spacing row under the writing row that holds the
+                        // cell, not in the box itself.
+                        aCell = WordTable.Cell(2 * i + 1, j);
+                        aCell.Range.InsertBefore(a.ToString());
+                        commen.SetFont(aCell.Range, "楷书", b, 1);
+                        // Exact 8 pt spacing keeps the small label inside the fixed-height spacing
+                        // row.
+                        aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
+                        aCell.Range.ParagraphFormat.LineSpacing = (float)8;
+                    }
+                    // The last cell is always labelled with the running total, so the end of the
+                    // grid shows its count even when that count is not a multiple of ZiShuTip.
+                    if (i == NumRows && j == NumColumns)
+                    {
+                        aCell = WordTable.Cell(2 * i + 1, j );
+                        aCell.Range.InsertBefore(a.ToString());
+                        commen.SetFont(aCell.Range, "楷书", b, 1);
+                        aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
+                        aCell.Range.ParagraphFormat.LineSpacing = (float)8;
+                    }
+                }
+            }
+            // The closing row below the last writing row is also a spacing row.
+            WordTable.Rows[NumRows * 2 + 1].Height = CommenModel.Wa.CentimetersToPoints(GridSpacing);
+            WordTable.Rows.Alignment = Microsoft.Office.Interop.Word.WdRowAlignment.wdAlignRowCenter;
+            // Only the outer frame is set to 1 pt; inner lines keep their default width.
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderLeft].LineWidth = Microsoft.Office.Interop.Word.WdLineWidth.wdLineWidth100pt;
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderRight].LineWidth = Microsoft.Office.Interop.Word.WdLineWidth.wdLineWidth100pt;
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderTop].LineWidth = Microsoft.Office.Interop.Word.WdLineWidth.wdLineWidth100pt;
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderBottom].LineWidth = Microsoft.Office.Interop.Word.WdLineWidth.wdLineWidth100pt;
+
+        }
+        /// <summary>
+        /// 封装的插入选择题答题区
+        /// </summary>
+        /// <param name="TiShu">总题数</param>
+        /// <param name="QiShiTiHao">起始题号</param>
+        /// <param name="SubQueTop">选择题区域的顶部位置</param>
+        /// <param name="subQueLeft">选择题区域的左侧位置</param>
+        private void InsertChoiceQuestionsByPamaWithHengPai(int TiShu, int QiShiTiHao, float SubQueTop, float subQueLeft)
+        {
+            //每行格子数
+            int GeZiShu = (int)((CommenModel.ColWidth-0.2) / ChoiceQueGeZiWidth);
+            //每行题数
+            int MeiHangTiShu = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 2);
+            //应画几行
+            if (TiShu % (MeiHangTiShu * CommenModel.MeiZuTiShu) == 0)
+            {
+                // This is the number of blocks, rounded up; one block holds MeiHangTiShu groups
+                // across, each of MeiZuTiShu questions. Example: ColWidth 18 gives GeZiShu
+                // (int)(17.8 / 0.5) = 35, and MaxDaAnShu 4 gives MeiHangTiShu (35 - 3) / 6 = 5.
+                // With MeiZuTiShu 5 a block holds 25, so TiShu 30 needs 2 blocks. If MeiHangTiShu
+                // * MeiZuTiShu is zero, the modulo above throws.
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MeiZuTiShu);
+            }
+            else
+            {
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MeiZuTiShu) + 1;
+            }
+            //定义前面的标题框占用行数
+            int HangKaiTou = 0;
+            //定义表格字版的左侧起始位置
+            int StartColIndex = (GeZiShu - MeiHangTiShu * (CommenModel.MaxDaAnShu + 2)) / 2 - 1;
+            // This is the left start column, which centres the groups in the spare columns.
+            // Example: 35 columns and 5 groups of 6 leave 5 spare, so 5 / 2 - 1 = 1, which is
+            // raised to 2.
+            if (StartColIndex == 1)
+            {
+                StartColIndex = 2;
+            }
+            // Each block takes MeiZuTiShu question rows plus one blank row. One more row is added
+            // for the blank first row, since questions start at row 2. Example: 2 blocks with
+            // MeiZuTiShu 5 give 2 * 6 + 1 = 13 rows.
+            RowsNum = RowsNum * (CommenModel.MeiZuTiShu+1) + 1;
+
+            // The frame sits 5 pt to the right of subQueLeft.
+            float Temp = (float)(subQueLeft + 5.0);
+            float Temp2 = SubQueTop;
+            float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 40;
+            // The frame is the table height plus 10 pt. Example: 13 rows of 0.4 cm give 5.2 cm.
+            float Height = CommenModel.Wa.CentimetersToPoints(float.Parse((RowsNum * ChoiceQueGeZiHeight).ToString())) + 10;
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, Temp, Temp2, Width, Height);
+            obj.Adjustments[1] = (float)0.02;
+
+            obj.LockAnchor = 0;
+            // SubQueTop is measured from the top of the page, not from the anchor paragraph.
+            obj.RelativeVerticalPosition = Microsoft.Office.Interop.Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+            // A transparency of 1 hides the frame outline.
+            obj.Line.Transparency = 1;
+
+            // The table is built inside the frame's text, so it moves with the frame.
+            MyRange = obj.TextFrame.TextRange;
+            WordTable = commen.InsertTable(CommenModel.Wd, MyRange, RowsNum + HangKaiTou, GeZiShu);
+            WordTable.Rows.HeightRule = Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly;
+            WordTable.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            WordTable.Range.Cells.VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            WordTable.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
+            WordTable.Range.ParagraphFormat.LineSpacing = (float)12.0;
+            // All rows are fixed at ChoiceQueGeZiHeight; with the exact rule Word does not grow a
+            // row to fit taller text.
+            WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiHeight), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
+            commen.SetTableColWidth(WordTable, CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiWidth));
+            
+            //表格对象的页边距
+            WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
+            //设置全表区域字体格式
+            TempRange = WordTable.Range;
+            //如果使用的是mathtype字库，则字号较小，需要调整
+            if (CommenModel.FontName == "MayStarFont1")
+            {
+                commen.SetFont(TempRange, CommenModel.FontName, 8, 0);
+            }
+            else
+            {
+                commen.SetFont(TempRange, CommenModel.FontName, 14, 0);
+            }
+            
+            int iRow = StartColIndex;
+            int iCol = 2;
+            int iTm = 0;
+            int m = 1;
+            int ChoiceNum = 0;
+            int BianMa = 0;
+            // In this layout iCol + iTm is passed as the row and iRow as the column, as
+            // WordTable.Cell(row, column) below shows. Each question takes one row, with its
+            // number in column iRow and its options in the next ChoiceNum columns. Example with
+            // MeiZuTiShu 5, MaxDaAnShu 4 and StartColIndex 2: questions 1 to 5 fill rows 2 to 6 at
+            // column 2, and question 6 starts again at row 2, column 8.
+            for (int i = 0; i < TiShu; i++)
+            {
+                // ChoiceQueIds, ChoiceQueBeiXuanShu and ChoiceQueDaAnBianMa are all read at i +
+                // QiShiTiHao, so each must hold at least QiShiTiHao + TiShu entries.
+                commen.InsertTextToCell(WordTable, CommenModel.ChoiceQueIds[i + QiShiTiHao].ToString(), iCol + iTm, iRow);
+                //设置单元格字体
+                aCell = WordTable.Cell(iCol + iTm, iRow);
+                // Question numbers use a smaller fixed font than the option labels, which take the
+                // font set for the whole table.
+                commen.SetFont(aCell.Range, "宋体", 9, 0);
+                aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
+                aCell.Range.ParagraphFormat.LineSpacing = (float)11;
+                // A ChoiceNum from 2 to 10 gets that many labels, and any other value leaves only
+                // the question number. BianMa 0 writes letters A, B, and so on, and any other
+                // value writes digits. Each group reserves MaxDaAnShu option columns, so ChoiceNum
+                // is expected not to exceed MaxDaAnShu.
+                ChoiceNum = CommenModel.ChoiceQueBeiXuanShu[i + QiShiTiHao];
+                BianMa = CommenModel.ChoiceQueDaAnBianMa[i + QiShiTiHao];
+                if (ChoiceNum == 2)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                    }
+                    else { 
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                    }
+                }
+                if (ChoiceNum == 3)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                    }
+                }
+                else if (ChoiceNum == 4)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                    }
+                }
+                else if (ChoiceNum == 5)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                    }
+                }
+                else if (ChoiceNum == 6)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                    }
+                }
+                else if (ChoiceNum == 7)
+                {
+                    if (BianMa == 0) {
+                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
+                    }
+                }
+                else if (ChoiceNum == 8)
+                {
+                    if (BianMa == 0) {
+                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
+                    commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
+                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
+                    }
+                }
+                else if (ChoiceNum == 9)
+                {
+                    if (BianMa == 0) {
+                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
+                    commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
+                    commen.InsertTextToCell(WordTable, "I", iCol + iTm, iRow + 9);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
+                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
+                        commen.InsertTextToCell(WordTable, "9", iCol + iTm, iRow + 9);
+                    }
+                }
+                else if (ChoiceNum == 10)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
+                        commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
+                        commen.InsertTextToCell(WordTable, "I", iCol + iTm, iRow + 9);
+                        commen.InsertTextToCell(WordTable, "J", iCol + iTm, iRow + 10);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
+                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
+                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
+                        commen.InsertTextToCell(WordTable, "9", iCol + iTm, iRow + 9);
+                        commen.InsertTextToCell(WordTable, "10", iCol + iTm, iRow + 10);
+                    }
+                }
+                iTm++;
+                //每行末尾换行
+                if (m % CommenModel.MeiZuTiShu == 0)
+                {
+                    iRow = iRow +CommenModel.MaxDaAnShu + 2;
+                    iTm = 0;
+                }
+
+                //每列运算结束后换行
+                if (m % (MeiHangTiShu * CommenModel.MeiZuTiShu) == 0)
+                {
+                    iCol = iCol + CommenModel.MeiZuTiShu+1;
+                    iRow = StartColIndex;
+                    iTm = 0;
+                }
+                m++;
+            }
+            //设置表格线不显示
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderHorizontal].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderVertical].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+            WordTable.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+        }
+
+        /// <summary>
+        /// This is the vertical layout: each question takes one column, with its number in row iRow
+        /// and its options in the ChoiceNum rows below. Example: ColWidth 18 gives 35 columns, and
+        /// MaxDaAnShu 4 gives MeiHangTiShu (35 - 3) / 5 = 6 groups across. Each group is MaxDaAnShu
+        /// questions wide plus one gap column, so a block holds 6 * 4 = 24 questions.
+        /// </summary>
+        private void InsertChoiceQuestionsByPamaWithShuPai(int TiShu, int QiShiTiHao, float SubQueTop, float subQueLeft)
+        {
+            //每行格子数
+            int GeZiShu = (int)((CommenModel.ColWidth-0.2) / ChoiceQueGeZiWidth);
+            //每行题数
+            int MeiHangTiShu = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 1);
+            //应画几行
+            if (TiShu % (MeiHangTiShu * CommenModel.MaxDaAnShu) == 0)
+            {
+                // This is the number of blocks, rounded up; TiShu 30 at 24 per block needs 2. If
+                // MeiHangTiShu * MaxDaAnShu is zero, the modulo above throws.
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MaxDaAnShu);
+            }
+            else
+            {
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MaxDaAnShu) + 1;
+            }
+            int HangKaiTou = 0;
+            //定义表格字版的左侧起始位置
+            int StartColIndex = (GeZiShu - MeiHangTiShu * (CommenModel.MaxDaAnShu + 1)) / 2 + 1;
+            // The start column centres the groups. Example: 35 - 6 * 5 leaves 5 spare, and 5 / 2 +
+            // 1 = 3.
+            if (StartColIndex == 1)
+            {
+                StartColIndex = 2;
+            }
+            // Each block takes MeiZuTiShu + 2 rows, plus one leading row for the whole table;
+            // MeiZuTiShu 5 and 2 blocks give 15 rows. The number row and the ChoiceNum option rows
+            // must fit inside one block, so ChoiceNum is expected to be at most MeiZuTiShu + 1.
+            RowsNum = RowsNum * (CommenModel.MeiZuTiShu+2) + 1;
+            float Temp = (float)(subQueLeft + 5.0);
+            float Temp2 = SubQueTop;
+            float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 20;
+            // This frame is 20 pt taller than its table and 20 pt narrower than the column.
+            float Height = CommenModel.Wa.CentimetersToPoints(float.Parse((RowsNum * ChoiceQueGeZiHeight).ToString())) + 20;
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, Temp, Temp2, Width, Height);
+            obj.Adjustments[1] = (float)0.02;
+
+            obj.LockAnchor = 0;
+            obj.RelativeVerticalPosition = Microsoft.Office.Interop.Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+            obj.Line.Transparency = 1;
+
+            MyRange = obj.TextFrame.TextRange;
+            WordTable = commen.InsertTable(CommenModel.Wd, MyRange, RowsNum + HangKaiTou, GeZiShu);
+            WordTable.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            WordTable.Range.Cells.VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            WordTable.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
+            WordTable.Range.ParagraphFormat.LineSpacing = (float)10.0;
+            WordTable.Rows.HeightRule = Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly;
+            WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiHeight), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
+
+            commen.SetTableColWidth(WordTable, CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiWidth));
+            //表格对象的页边距
+            WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
+            TempRange = WordTable.Range;
+            if (CommenModel.FontName == "MayStarFont1")
+            {
+                commen.SetFont(TempRange, CommenModel.FontName, 8, 0);
+            }
+            else 
+            {
+                commen.SetFont(TempRange, CommenModel.FontName, 14, 0);
+            }
+
+            // Question numbers start at row 2, leaving row 1 blank.
+            int iRow = 2;
+            int iCol = StartColIndex;
+            int iTm = 0;
+            int m = 1;
+            int ChoiceNum = 0;
+            int BianMa = 0;
+            for (int i = 0; i < TiShu; i++)
+            {
+
+                // Here iRow is the row and iCol + iTm the column, the reverse of the horizontal
+                // layout.
+                commen.InsertTextToCell(WordTable, CommenModel.ChoiceQueIds[i + QiShiTiHao].ToString(), iRow, iCol + iTm);
+                aCell = WordTable.Cell(iRow, iCol + iTm);
+                commen.SetFont(aCell.Range, "宋体", 9, 0); 
+                ChoiceNum = CommenModel.ChoiceQueBeiXuanShu[i + QiShiTiHao];
+                BianMa = CommenModel.ChoiceQueDaAnBianMa[i + QiShiTiHao];
+                if (ChoiceNum == 2)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                    }
+                }
+                if (ChoiceNum == 3)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 4)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 5)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 6)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "F", iRow + 6, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "6", iRow + 6, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 7)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "F", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "G", iRow + 7, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "6", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "7", iRow + 7, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 8)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "F", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "G", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "H", iRow + 8, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "6", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "7", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "8", iRow + 8, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 9)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "F", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "G", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "H", iRow + 8, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "I", iRow + 9, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "6", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "7", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "8", iRow + 8, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "9", iRow + 9, iCol + iTm);
+                    }
+                }
+                else if (ChoiceNum == 10)
+                {
+                    if (BianMa == 0)
+                    {
+                        commen.InsertTextToCell(WordTable, "A", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "B", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "C", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "D", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "E", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "F", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "G", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "H", iRow + 8, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "I", iRow + 9, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "J", iRow + 10, iCol + iTm);
+                    }
+                    else
+                    {
+                        commen.InsertTextToCell(WordTable, "1", iRow + 1, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "2", iRow + 2, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "3", iRow + 3, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "4", iRow + 4, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "5", iRow + 5, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "6", iRow + 6, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "7", iRow + 7, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "8", iRow + 8, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "9", iRow + 9, iCol + iTm);
+                        commen.InsertTextToCell(WordTable, "10", iRow + 10, iCol + iTm);
+                    }
+                }
+                iTm++;
+                //每行末尾换行
+                if (m % CommenModel.MaxDaAnShu == 0)
+                {
+                    // After every MaxDaAnShu questions, skip one gap column to start the next
+                    // group. Example: a start column of 3 with MaxDaAnShu 4 puts questions 1 to 4
+                    // in columns 3 to 6 and question 5 in column 8.
+                    iCol = iCol + CommenModel.MaxDaAnShu + 1;
+                    iTm = 0;
+                }
+
+                //每列运算结束后换行
+                if (m % (MeiHangTiShu * CommenModel.MaxDaAnShu) == 0)
+                {
+                    // After a full block across, move down MeiZuTiShu + 2 rows and go back to the
+                    // start column. This runs after the group step, so its reset wins.
+                    iRow = iRow + CommenModel.MeiZuTiShu +2;
+                    iCol = StartColIndex;
+                    iTm = 0;
+                }
+                m++;
+            }
+            //设置表格线不显示
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderHorizontal].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+            WordTable.Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderVertical].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+            WordTable.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleNone;
+        }
+        /// <summary>
+        /// 当选择题目为必答题时
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void rdbBDT_CheckedChanged(object sender, EventArgs e)
+        {
+            // CheckedChanged also fires on the button that is being unchecked, and this guard acts
+            // only on the newly checked one. Only this type re-enables the underline, row and
+            // height inputs that the other types turn off.
+            if (rdbBDT.Checked)
+            {
+                txtTitle.Text = "必答题";
+                txtNumber.Enabled = true;
+                cbXHX.Enabled = true;
+                txtRows.Enabled = true;
+                txtHeight.Enabled = true;
+            }
+        }
+        private void rdbZWT_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbZWT.Checked)
+            {
+                txtTitle.Text = "作文题";
+                txtNumber.Enabled = false;
+                cbXHX.Enabled = false;
+                // The box is unchecked as well as disabled, so the underline option does not stay
+                // set for a type that cannot use it.
+                cbXHX.Checked = false;
+                txtRows.Enabled = false;
+                txtHeight.Enabled = false;
+                // The sub-dialog is modal and opens only when the type changes to this one;
+                // picking it again while it is already selected does not reopen it.
+                ZWT win = new ZWT();
+                win.ShowDialog();
+            }
+        }
+
+        private void rdbXZT_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbXZT.Checked)
+            {
+                txtTitle.Text = "选做题";
+                txtNumber.Enabled = true;
+                cbXHX.Enabled = false;
+                cbXHX.Checked = false;
+                txtRows.Enabled = false;
+                txtHeight.Enabled = false;
+                XZT win = new XZT();
+                win.ShowDialog();
+            }
+        }
+
+        private void rdbJZZDT_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbJZZDT.Checked)
+            {
+                // This type opens no sub-dialog; only the title and the inputs change.
+                txtTitle.Text = "禁止作答区";
+                txtNumber.Enabled = false;
+                cbXHX.Enabled = false;
+                cbXHX.Checked = false;
+                txtRows.Enabled = false;
+                txtHeight.Enabled = false;
+            }
+        }
+        private void rdbChoice_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbChoice.Checked)
+            {
+                txtTitle.Text = "选择题";
+                txtNumber.Enabled = true;
+                cbXHX.Enabled = false;
+                cbXHX.Checked = false;
+                txtRows.Enabled = false;
+                txtHeight.Enabled = false;
+                Choice win = new Choice();
+                win.ShowDialog();
+            }
+        }
+    }
+}

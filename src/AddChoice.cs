@@ -110,6 +110,11 @@ namespace MyWord
             }
         }
 
+        private void MainF()
+        {
+            throw new NotImplementedException("插入客观题：issue 3");
+        }
+
         private bool ZhuiJia = false;//表示是否追加到客观题前面
 
         private Cell aCell;

@@ -113,6 +113,10 @@ namespace MyWord
                 commen.WritLog(ex.ToString());
             }
         }
+        private void MainF()
+        {
+            throw new NotImplementedException("添加主观题：issue 4");
+        }
         /// <summary>
         /// 插入空格
         /// </summary>

@@ -305,7 +305,7 @@ namespace MyWord
             if (CommenModel.TextColumns > 1)
             {
                 //	获取栏间距
-                CommenModel.ColumnSpace = CommenModel.Wd.PageSetup.TextColumns.Spacing;
+                CommenModel.ColumnSpace = CommenModel.Wd.PageSetup.TextColumns.Spacing / cmToPoint;
                 //	计算栏宽
                 CommenModel.ColWidth = (CommenModel.PageWidth - CommenModel.LeftMargin - CommenModel.RightMargin - CommenModel.ColumnSpace * (CommenModel.TextColumns - 1)) / CommenModel.TextColumns;
 

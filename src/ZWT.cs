@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace MyWord
+{
+    public class ZWT : Form
+    {
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using MyWord;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MyWord.Tests
+{
+    /// <summary>
+    /// 每个测试一份宿主示例的空白答题卡文档和插件；CommenModel 的排版位置回到初始值。
+    /// 对话框是真实的模态窗体：Drive 排好要在各窗体上做的步骤，由计时器在窗体出现后执行。
+    /// </summary>
+    public abstract class SheetTest
+    {
+        protected Word.Application Wa = new Word.Application();
+        protected Word.Document Wd;
+        protected ThisAddIn AddIn;
+        private Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> steps = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+
+        protected SheetTest()
+        {
+            CommenModel.TextColumnsIndex = 0;
+            CommenModel.HeadHeightAndChoiceHeight = 0;
+            CommenModel.ZGTNumber = 41;
+            this.Wd = MyWordHost.Program.OpenAnswerSheet(this.Wa);
+            this.AddIn = new ThisAddIn(this.Wa);
+        }
+
+        protected SheetTest On<T>(Action<T> act) where T : Form
+        {
+            this.steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => act((T)f)));
+            return this;
+        }
+
+        /// <summary>
+        /// 关闭下一个消息框，交出它的文字
+        /// </summary>
+        protected SheetTest OnMessage(Action<string> check)
+        {
+            this.steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(
+                f => f.GetType().Name == "MessageBoxForm",
+                f =>
+                {
+                    string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.Close();
+                    check(text);
+                }));
+            return this;
+        }
+
+        /// <summary>
+        /// 执行命令，在它打开的窗体上依次做排好的步骤；步骤做完后关掉还开着的窗体
+        /// </summary>
+        protected void Drive(Action command)
+        {
+            Exception failure = null;
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += (sender, e) =>
+            {
+                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                if (this.steps.Count == 0)
+                {
+                    open.ForEach(f => f.Close());
+                    return;
+                }
+                Form form = open.LastOrDefault(this.steps.Peek().Key);
+                if (form != null)
+                {
+                    try
+                    {
+                        this.steps.Dequeue().Value(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        this.steps.Clear();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                command();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
+            }
+            Assert.Empty(this.steps);
+        }
+
+        protected static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        protected static void Set(Form form, string name, string text)
+        {
+            Find<Control>(form, name).Text = text;
+        }
+
+        protected static void Click(Form form, string name)
+        {
+            Find<Button>(form, name).PerformClick();
+        }
+
+        protected float Cm(float points)
+        {
+            return points * 2.54f / 72f;
+        }
+    }
+}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -79,7 +80,7 @@ namespace MyWord
             cbbAnswerType5.SelectedIndex = 0;
             cbbAnswerType6.SelectedIndex = 0;
             cbbAnswerType7.SelectedIndex = 0;
-            cbbAnswerType8.SelectedIndex = 0;
+            comboBox3.SelectedIndex = 0;
             cbbAnswerType9.SelectedIndex = 0;
             cbbAnswerType10.SelectedIndex = 0;
 
@@ -110,9 +111,98 @@ namespace MyWord
             }
         }
 
+        /// <summary>
+        /// 生成客观题：按题目顺序读出每题的题号、备选答案数和编码，从当前栏已用的高度之下开始画；
+        /// 当前栏放不下时，放得下的整行（横排）或整段（竖排）留在这一栏，其余的题接到下一栏顶部
+        /// </summary>
         private void MainF()
         {
-            throw new NotImplementedException("插入客观题：issue 3");
+            int allCount = int.Parse(this.txtAllCount.Text.Trim());
+            this.MeiZuTiShu = int.Parse(this.txtMZTS.Text.Trim());
+            TextBox[] answerNums = { this.txtAnswerNum1, this.txtAnswerNum2, this.txtAnswerNum3, this.txtAnswerNum4, this.txtAnswerNum5, this.txtAnswerNum6, this.txtAnswerNum7, this.txtAnswerNum8, this.txtAnswerNum9, this.txtAnswerNum10 };
+            ComboBox[] answerTypes = { this.cbbAnswerType1, this.cbbAnswerType2, this.cbbAnswerType3, this.cbbAnswerType4, this.cbbAnswerType5, this.cbbAnswerType6, this.cbbAnswerType7, this.comboBox3, this.cbbAnswerType9, this.cbbAnswerType10 };
+            TextBox[] starts = { this.txtStart1, this.txtStart2, this.txtStart3, this.txtStart4, this.txtStart5, this.txtStart6, this.txtStart7, this.txtStart8, this.txtStart9, this.txtStart10 };
+            TextBox[] ends = { this.txtEnd1, this.txtEnd2, this.txtEnd3, this.txtEnd4, this.txtEnd5, this.txtEnd6, this.txtEnd7, this.txtEnd8, this.txtEnd9, this.txtEnd10 };
+            List<int> ids = new List<int>();
+            List<int> beiXuanShu = new List<int>();
+            List<int> bianMa = new List<int>();
+            for (int zu = 0; zu < 10; zu++)
+            {
+                //各组的题号范围，超过选择题总数的不要
+                this.qsbh = int.Parse(starts[zu].Text.Trim());
+                this.zzbh = Math.Min(int.Parse(ends[zu].Text.Trim()), allCount);
+                for (int tiHao = this.qsbh; tiHao <= this.zzbh; tiHao++)
+                {
+                    ids.Add(tiHao);
+                    beiXuanShu.Add(int.Parse(answerNums[zu].Text.Trim()));
+                    //字符型为0，数字型为1
+                    bianMa.Add(answerTypes[zu].SelectedIndex);
+                }
+            }
+            this.ChoiceQueIds = ids.ToArray();
+            this.ChoiceQueBeiXuanShu = beiXuanShu.ToArray();
+            this.ChoiceQueDaAnBianMa = bianMa.ToArray();
+            this.ChoiceQueNum = ids.Count;
+            this.ChoiceQueQiShiTiHao = 0;
+            this.MaxDaAnShu = beiXuanShu.Max();
+
+            bool hengPai = this.cbbPLFS.SelectedIndex == 0;
+            float rowHeight = CommenModel.Wa.CentimetersToPoints(this.ChoiceQueGeZiHeight);
+            float columnHeight = CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - CommenModel.TopMargin - CommenModel.BottomMargin);
+            this.ColsNum = (int)((CommenModel.ColWidth - 0.2) / this.ChoiceQueGeZiWidth);
+            int QiShiTiHao = this.ChoiceQueQiShiTiHao;
+            while (QiShiTiHao < this.ChoiceQueNum)
+            {
+                int TiShu = this.ChoiceQueNum - QiShiTiHao;
+                //首块且文档中还没有客观题时，框里另有标题
+                float padding = QiShiTiHao == this.ChoiceQueQiShiTiHao && !CommenModel.Wd.Bookmarks.Exists("ChoiceQueEndBookMark") ? 50 : 20;
+                int rows = hengPai ? ReturnZuNumbers(TiShu, QiShiTiHao) * (this.MeiZuTiShu + 1) + 1 : ReturnZuNumbersOfShuPai(TiShu, QiShiTiHao);
+                this.XuYaoHeight = rows * rowHeight + padding;
+                this.ShengXiaHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
+                if (this.XuYaoHeight > this.ShengXiaHeight)
+                {
+                    this.ShengXiaRowsCount = (int)((this.ShengXiaHeight - padding) / rowHeight);
+                    //放得下的组行数（横排）或段数（竖排）
+                    int fitted = 0;
+                    if (hengPai)
+                    {
+                        fitted = Math.Max(0, (this.ShengXiaRowsCount - 1) / (this.MeiZuTiShu + 1));
+                    }
+                    else
+                    {
+                        while (this.zuEndColumn[fitted] <= this.ShengXiaRowsCount)
+                        {
+                            fitted++;
+                        }
+                    }
+                    //空栏至少放一行
+                    if (fitted == 0 && CommenModel.HeadHeightAndChoiceHeight == 0)
+                    {
+                        fitted = 1;
+                    }
+                    TiShu = fitted == 0 ? 0 : this.zuEndTi[fitted - 1] - QiShiTiHao;
+                }
+                if (TiShu > 0)
+                {
+                    if (hengPai)
+                    {
+                        InsertChoiceQuestionsByPamaWithHengPaiNew(TiShu, QiShiTiHao, CommenModel.HeadHeightAndChoiceHeight, CommenModel.TextColumnsIndex);
+                    }
+                    else
+                    {
+                        InsertChoiceQuestionsByPamaWithShuPaiNew(TiShu, QiShiTiHao, CommenModel.HeadHeightAndChoiceHeight, CommenModel.TextColumnsIndex);
+                    }
+                    CommenModel.HeadHeightAndChoiceHeight += this.InsertShapeHeight;
+                    QiShiTiHao += TiShu;
+                }
+                if (QiShiTiHao < this.ChoiceQueNum)
+                {
+                    //其余的题接到下一栏顶部
+                    CommenModel.TextColumnsIndex++;
+                    CommenModel.HeadHeightAndChoiceHeight = 0;
+                }
+            }
+            CommenModel.ZGTNumber = this.SubQueNo;
         }
 
         private bool ZhuiJia = false;//表示是否追加到客观题前面
@@ -1426,7 +1516,7 @@ namespace MyWord
                     {
                         RowColumn++;
                     }
-                    if (i == TiShu - 1)
+                    if (j == TiShu - 1)
                     {
                         this.iStart = this.WordTable.Cell(this.RowsNum + this.HalfRowNum, 1).Range.End;
                         this.iEnd = this.WordTable.Cell(this.RowsNum + this.HalfRowNum, 1).Range.End;

@@ -32,7 +32,7 @@ namespace MyWord.Tests
             this.AddIn = new ThisAddIn(this.Wa);
         }
 
-        protected SheetTest On<T>(Action<T> act) where T : Form
+        internal SheetTest On<T>(Action<T> act) where T : Form
         {
             this.steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => act((T)f)));
             return this;
@@ -41,7 +41,7 @@ namespace MyWord.Tests
         /// <summary>
         /// 关闭下一个消息框，交出它的文字
         /// </summary>
-        protected SheetTest OnMessage(Action<string> check)
+        internal SheetTest OnMessage(Action<string> check)
         {
             this.steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(
                 f => f.GetType().Name == "MessageBoxForm",
@@ -57,30 +57,41 @@ namespace MyWord.Tests
         /// <summary>
         /// 执行命令，在它打开的窗体上依次做排好的步骤；步骤做完后关掉还开着的窗体
         /// </summary>
-        protected void Drive(Action command)
+        internal void Drive(Action command)
         {
             Exception failure = null;
+            int running = 0;
             Timer timer = new Timer { Interval = 20 };
             timer.Tick += (sender, e) =>
             {
                 List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
                 if (this.steps.Count == 0)
                 {
-                    open.ForEach(f => f.Close());
+                    if (running == 0)
+                    {
+                        open.ForEach(f => f.Close());
+                    }
                     return;
                 }
                 Form form = open.LastOrDefault(this.steps.Peek().Key);
                 if (form != null)
                 {
-                    try
+                    // 步骤在计时器事件之外执行，这样它打开模态窗体时计时器照常触发
+                    Action<Form> step = this.steps.Dequeue().Value;
+                    running++;
+                    form.BeginInvoke((Action)(() =>
                     {
-                        this.steps.Dequeue().Value(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = failure ?? ex;
-                        this.steps.Clear();
-                    }
+                        try
+                        {
+                            step(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            this.steps.Clear();
+                        }
+                        running--;
+                    }));
                 }
             };
             timer.Start();

@@ -113,9 +113,93 @@ namespace MyWord
                 commen.WritLog(ex.ToString());
             }
         }
+        /// <summary>
+        /// 生成主观题：按选中的类型（都没选时为必答题），在当前栏已用的高度之下画一块与栏同宽的答题区，
+        /// 本栏余下的高度放不下时从下一栏顶部开始；画好后记下下一块的位置和题号，关闭对话框
+        /// </summary>
         private void MainF()
         {
-            throw new NotImplementedException("添加主观题：issue 4");
+            float columnHeight = CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - CommenModel.TopMargin - CommenModel.BottomMargin);
+            this.DaTiTitle = this.txtTitle.Text.Trim();
+            this.UnderLine = this.cbXHX.Checked;
+            if (this.txtNumber.Enabled)
+            {
+                this.SubQueNo = int.Parse(this.txtNumber.Text.Trim());
+                this.DaTiTitle = this.SubQueNo + "．" + this.DaTiTitle;
+            }
+            if (this.rdbZWT.Checked)
+            {
+                throw new NotImplementedException("作文题：issue 5");
+            }
+            if (this.rdbXZT.Checked)
+            {
+                throw new NotImplementedException("选做题：issue 6");
+            }
+            if (this.rdbChoice.Checked)
+            {
+                throw new NotImplementedException("选择题：issue 7");
+            }
+            if (!this.rdbJZZDT.Checked)
+            {
+                //必答题：共几行，每行高度（厘米）
+                this.RowNum = int.Parse(this.txtRows.Text.Trim());
+                this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
+                this.InsertBigQueHeight = this.RowNum * this.RowHeight;
+                if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
+                {
+                    //本栏放不下，从下一栏顶部开始
+                    CommenModel.TextColumnsIndex++;
+                    CommenModel.HeadHeightAndChoiceHeight = 0;
+                }
+            }
+            else
+            {
+                //禁止作答区占去本栏余下的高度
+                this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
+            }
+            this.BigQArea = new RecordArea();
+            this.BigQArea.Left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
+            this.BigQArea.Top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + CommenModel.HeadHeightAndChoiceHeight;
+            this.BigQArea.Right = this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
+            this.BigQArea.Bottom = this.BigQArea.Top + this.InsertBigQueHeight;
+            float width = this.BigQArea.Right - this.BigQArea.Left;
+            if (this.rdbJZZDT.Checked)
+            {
+                //灰底的文本框，显示标题
+                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left, this.BigQArea.Top, width, this.InsertBigQueHeight);
+                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+                this.commen.SetTextBoxBackColor(this.WordTextBox, 12632256, 0);
+            }
+            else
+            {
+                //答题区的边框，左上角是题号和标题
+                this.SelectSubQueAreaObj = this.commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRectangle, 16777215, this.BigQArea.Left, this.BigQArea.Top, width, this.InsertBigQueHeight);
+                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(0.2f), this.BigQArea.Top + CommenModel.Wa.CentimetersToPoints(0.1f), width - CommenModel.Wa.CentimetersToPoints(0.4f), 20);
+                this.WordTextBox.Line.Visible = Office.MsoTriState.msoFalse;
+                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+                this.commen.SetFont(this.WordTextBox.TextFrame.TextRange, "宋体", 10, 1);
+                if (this.UnderLine)
+                {
+                    //答题区分行：每行一个单元格，只画行底的下划线
+                    this.SelectSubQueAreaObj.TextFrame.MarginTop = 0;
+                    this.SelectSubQueAreaObj.TextFrame.MarginBottom = 0;
+                    this.WordTable = this.commen.InsertTable(CommenModel.Wd, this.SelectSubQueAreaObj.TextFrame.TextRange, this.RowNum, 1);
+                    this.WordTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleNone;
+                    this.WordTable.Borders[Word.WdBorderType.wdBorderHorizontal].LineStyle = Word.WdLineStyle.wdLineStyleNone;
+                    this.commen.SetTableTheColWidth(this.WordTable, 1, width - this.SelectSubQueAreaObj.TextFrame.MarginLeft - this.SelectSubQueAreaObj.TextFrame.MarginRight);
+                    for (int i = 1; i <= this.RowNum; i++)
+                    {
+                        this.commen.SetTableTheRowHeight(this.WordTable, i, this.RowHeight);
+                        this.commen.SetCellInTableBorder(this.WordTable, i, 1, Word.WdBorderType.wdBorderBottom, Word.WdLineStyle.wdLineStyleSingle);
+                    }
+                }
+            }
+            CommenModel.HeadHeightAndChoiceHeight += this.InsertBigQueHeight;
+            if (this.txtNumber.Enabled)
+            {
+                CommenModel.ZGTNumber = this.SubQueNo + 1;
+            }
+            this.Close();
         }
         /// <summary>
         /// 插入空格

@@ -48,7 +48,7 @@ namespace Microsoft.Office.Interop.Word
         private Cell[,] cells;
         private Rows rows;
         private Columns columns;
-        private Borders borders = new Borders();
+        private Borders borders = new Borders(WdLineStyle.wdLineStyleSingle);
 
         internal Table(Document document, Shape owner, int numRows, int numColumns)
         {
@@ -111,7 +111,7 @@ namespace Microsoft.Office.Interop.Word
     {
         private Document document;
         private Story story;
-        private Borders borders = new Borders();
+        private Borders borders = new Borders(WdLineStyle.wdLineStyleNone);
 
         internal Cell(Document document, Story story)
         {
@@ -185,7 +185,7 @@ namespace Microsoft.Office.Interop.Word
 
     public class Row
     {
-        private Borders borders = new Borders();
+        private Borders borders = new Borders(WdLineStyle.wdLineStyleNone);
 
         public float Height { get; set; } = 12f;
 
@@ -241,11 +241,17 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>
-    /// 一组边框，按边框类型取用；没有设置过的边框为单实线
+    /// 一组边框，按边框类型取用。表格的边框默认为单实线；单元格和行的边框只记它们自己设置过的，默认无线
     /// </summary>
     public class Borders
     {
         private Dictionary<WdBorderType, Border> borders = new Dictionary<WdBorderType, Border>();
+        private WdLineStyle defaultStyle;
+
+        internal Borders(WdLineStyle defaultStyle)
+        {
+            this.defaultStyle = defaultStyle;
+        }
 
         public Border this[WdBorderType Index]
         {
@@ -253,7 +259,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (!this.borders.ContainsKey(Index))
                 {
-                    this.borders[Index] = new Border();
+                    this.borders[Index] = new Border { LineStyle = this.defaultStyle };
                 }
                 return this.borders[Index];
             }
@@ -277,7 +283,7 @@ namespace Microsoft.Office.Interop.Word
 
     public class Border
     {
-        public WdLineStyle LineStyle { get; set; } = WdLineStyle.wdLineStyleSingle;
+        public WdLineStyle LineStyle { get; set; }
 
         public WdLineWidth LineWidth { get; set; } = WdLineWidth.wdLineWidth050pt;
     }

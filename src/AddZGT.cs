@@ -127,10 +127,6 @@ namespace MyWord
                 this.SubQueNo = int.Parse(this.txtNumber.Text.Trim());
                 this.DaTiTitle = this.SubQueNo + "．" + this.DaTiTitle;
             }
-            if (this.rdbZWT.Checked)
-            {
-                throw new NotImplementedException("作文题：issue 5");
-            }
             if (this.rdbXZT.Checked)
             {
                 throw new NotImplementedException("选做题：issue 6");
@@ -139,67 +135,139 @@ namespace MyWord
             {
                 throw new NotImplementedException("选择题：issue 7");
             }
-            if (!this.rdbJZZDT.Checked)
+            if (this.rdbZWT.Checked)
             {
-                //必答题：共几行，每行高度（厘米）
-                this.RowNum = int.Parse(this.txtRows.Text.Trim());
-                this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
-                this.InsertBigQueHeight = this.RowNum * this.RowHeight;
-                if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
+                this.InsertZuoWen(columnHeight);
+            }
+            else
+            {
+                if (!this.rdbJZZDT.Checked)
                 {
-                    //本栏放不下，从下一栏顶部开始
-                    CommenModel.TextColumnsIndex++;
-                    CommenModel.HeadHeightAndChoiceHeight = 0;
+                    //必答题：共几行，每行高度（厘米）
+                    this.RowNum = int.Parse(this.txtRows.Text.Trim());
+                    this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
+                    this.InsertBigQueHeight = this.RowNum * this.RowHeight;
+                    if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
+                    {
+                        //本栏放不下，从下一栏顶部开始
+                        this.NextColumn();
+                    }
                 }
-            }
-            else
-            {
-                //禁止作答区占去本栏余下的高度
-                this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
-            }
-            this.BigQArea = new RecordArea();
-            this.BigQArea.Left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
-            this.BigQArea.Top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + CommenModel.HeadHeightAndChoiceHeight;
-            this.BigQArea.Right = this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-            this.BigQArea.Bottom = this.BigQArea.Top + this.InsertBigQueHeight;
-            float width = this.BigQArea.Right - this.BigQArea.Left;
-            if (this.rdbJZZDT.Checked)
-            {
-                //灰底的文本框，显示标题
-                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left, this.BigQArea.Top, width, this.InsertBigQueHeight);
-                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
-                this.commen.SetTextBoxBackColor(this.WordTextBox, 12632256, 0);
-            }
-            else
-            {
-                //答题区的边框，左上角是题号和标题
-                this.SelectSubQueAreaObj = this.commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRectangle, 16777215, this.BigQArea.Left, this.BigQArea.Top, width, this.InsertBigQueHeight);
-                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(0.2f), this.BigQArea.Top + CommenModel.Wa.CentimetersToPoints(0.1f), width - CommenModel.Wa.CentimetersToPoints(0.4f), 20);
-                this.WordTextBox.Line.Visible = Office.MsoTriState.msoFalse;
-                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
-                this.commen.SetFont(this.WordTextBox.TextFrame.TextRange, "宋体", 10, 1);
+                else
+                {
+                    //禁止作答区占去本栏余下的高度
+                    this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
+                }
+                this.SetBigQArea(this.InsertBigQueHeight);
+                if (this.rdbJZZDT.Checked)
+                {
+                    //灰底的文本框，显示标题
+                    this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left, this.BigQArea.Top, this.BigQArea.Right - this.BigQArea.Left, this.InsertBigQueHeight);
+                    this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+                    this.commen.SetTextBoxBackColor(this.WordTextBox, 12632256, 0);
+                }
+                else
+                {
+                    this.InsertAreaFrame(true);
+                }
                 if (this.UnderLine)
                 {
                     //答题区分行：每行一个单元格，只画行底的下划线
-                    this.SelectSubQueAreaObj.TextFrame.MarginTop = 0;
-                    this.SelectSubQueAreaObj.TextFrame.MarginBottom = 0;
                     this.WordTable = this.commen.InsertTable(CommenModel.Wd, this.SelectSubQueAreaObj.TextFrame.TextRange, this.RowNum, 1);
                     this.WordTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleNone;
                     this.WordTable.Borders[Word.WdBorderType.wdBorderHorizontal].LineStyle = Word.WdLineStyle.wdLineStyleNone;
-                    this.commen.SetTableTheColWidth(this.WordTable, 1, width - this.SelectSubQueAreaObj.TextFrame.MarginLeft - this.SelectSubQueAreaObj.TextFrame.MarginRight);
+                    this.commen.SetTableTheColWidth(this.WordTable, 1, this.BigQArea.Right - this.BigQArea.Left - this.SelectSubQueAreaObj.TextFrame.MarginLeft - this.SelectSubQueAreaObj.TextFrame.MarginRight);
                     for (int i = 1; i <= this.RowNum; i++)
                     {
                         this.commen.SetTableTheRowHeight(this.WordTable, i, this.RowHeight);
                         this.commen.SetCellInTableBorder(this.WordTable, i, 1, Word.WdBorderType.wdBorderBottom, Word.WdLineStyle.wdLineStyleSingle);
                     }
                 }
+                CommenModel.HeadHeightAndChoiceHeight += this.InsertBigQueHeight;
             }
-            CommenModel.HeadHeightAndChoiceHeight += this.InsertBigQueHeight;
             if (this.txtNumber.Enabled)
             {
                 CommenModel.ZGTNumber = this.SubQueNo + 1;
             }
             this.Close();
+        }
+
+        /// <summary>
+        /// 作文题：格子行数为字数除以每行字数（向上取整）；本栏放不下的行接到下一栏顶部，字数接着往下数
+        /// </summary>
+        private void InsertZuoWen(float columnHeight)
+        {
+            this.RowNum = (CommenModel.WordNum + CommenModel.ZiShuInRow - 1) / CommenModel.ZiShuInRow;
+            this.HeightRowZuoWen = CommenModel.Wa.CentimetersToPoints(CommenModel.GridWidth + CommenModel.SpacingRow);
+            float spacing = CommenModel.Wa.CentimetersToPoints(CommenModel.SpacingRow);
+            this.RowCount = 0;
+            while (this.RowCount < this.RowNum)
+            {
+                //只有第一块有题目标题，格子从标题之下开始
+                this.BigQueObjBottom = this.RowCount == 0 ? CommenModel.Wa.CentimetersToPoints(0.1f) + 20 : 0;
+                int rows = (int)((columnHeight - CommenModel.HeadHeightAndChoiceHeight - this.BigQueObjBottom - spacing) / this.HeightRowZuoWen);
+                //空栏至少放一行
+                if (rows <= 0 && CommenModel.HeadHeightAndChoiceHeight == 0)
+                {
+                    rows = 1;
+                }
+                rows = Math.Min(rows, this.RowNum - this.RowCount);
+                if (rows > 0)
+                {
+                    this.ZuoWenHeight = this.BigQueObjBottom + rows * this.HeightRowZuoWen + spacing;
+                    this.SetBigQArea(this.ZuoWenHeight);
+                    this.InsertAreaFrame(this.RowCount == 0);
+                    this.SelectSubQueAreaObj.TextFrame.MarginTop = this.BigQueObjBottom;
+                    this.MyRange = this.SelectSubQueAreaObj.TextFrame.TextRange;
+                    this.InsertZuoWenGeZi(CommenModel.Wa, CommenModel.Wd, this.MyRange, rows, CommenModel.ZiShuInRow, CommenModel.GridWidth, CommenModel.SpacingRow, this.RowCount * CommenModel.ZiShuInRow, CommenModel.ZiShuTip);
+                    this.commen.SetTableColWidth(this.WordTable, CommenModel.Wa.CentimetersToPoints(CommenModel.GridWidth));
+                    CommenModel.HeadHeightAndChoiceHeight += this.ZuoWenHeight;
+                    this.RowCount += rows;
+                }
+                if (this.RowCount < this.RowNum)
+                {
+                    this.NextColumn();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 转到下一栏顶部
+        /// </summary>
+        private void NextColumn()
+        {
+            CommenModel.TextColumnsIndex++;
+            CommenModel.HeadHeightAndChoiceHeight = 0;
+        }
+
+        /// <summary>
+        /// 当前栏已用的高度之下、与栏同宽、高 height 磅的答题区
+        /// </summary>
+        private void SetBigQArea(float height)
+        {
+            this.BigQArea = new RecordArea();
+            this.BigQArea.Left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
+            this.BigQArea.Top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + CommenModel.HeadHeightAndChoiceHeight;
+            this.BigQArea.Right = this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
+            this.BigQArea.Bottom = this.BigQArea.Top + height;
+        }
+
+        /// <summary>
+        /// 画答题区 BigQArea 的边框，内容从边框顶部开始；withTitle 时左上角是题号和标题
+        /// </summary>
+        private void InsertAreaFrame(bool withTitle)
+        {
+            float width = this.BigQArea.Right - this.BigQArea.Left;
+            this.SelectSubQueAreaObj = this.commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRectangle, 16777215, this.BigQArea.Left, this.BigQArea.Top, width, this.BigQArea.Bottom - this.BigQArea.Top);
+            this.SelectSubQueAreaObj.TextFrame.MarginTop = 0;
+            this.SelectSubQueAreaObj.TextFrame.MarginBottom = 0;
+            if (withTitle)
+            {
+                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(0.2f), this.BigQArea.Top + CommenModel.Wa.CentimetersToPoints(0.1f), width - CommenModel.Wa.CentimetersToPoints(0.4f), 20);
+                this.WordTextBox.Line.Visible = Office.MsoTriState.msoFalse;
+                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+                this.commen.SetFont(this.WordTextBox.TextFrame.TextRange, "宋体", 10, 1);
+            }
         }
         /// <summary>
         /// 插入空格
@@ -281,7 +349,7 @@ namespace MyWord
                     }
                     // The last cell is always labelled with the running total, so the end of the
                     // grid shows its count even when that count is not a multiple of ZiShuTip.
-                    if (i == NumRows && j == NumColumns)
+                    else if (i == NumRows && j == NumColumns)
                     {
                         aCell = WordTable.Cell(2 * i + 1, j );
                         aCell.Range.InsertBefore(a.ToString());

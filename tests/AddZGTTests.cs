@@ -11,31 +11,6 @@ namespace MyWord.Tests
 {
     public class AddZGTTests : SheetTest
     {
-        /// <summary>
-        /// 经插件入口打开“添加主观题”，改好对话框后按“生成”
-        /// </summary>
-        protected void Create(Action<AddZGT> set)
-        {
-            this.On<AddZGT>(f =>
-            {
-                set(f);
-                Click(f, "btnCreate");
-            }).Drive(this.AddIn.ShowAddZGT);
-        }
-
-        /// <summary>
-        /// 文档中第 index 块主观题的边框（定位框之后的矩形）
-        /// </summary>
-        protected Word.Shape Area(int index)
-        {
-            return this.Wd.Shapes.Skip(10).Where(s => s.Type == MsoShapeType.msoAutoShape && s.AutoShapeType == MsoAutoShapeType.msoShapeRectangle).ElementAt(index);
-        }
-
-        protected string[] Titles()
-        {
-            return this.Wd.Shapes.Where(s => s.Type == MsoShapeType.msoTextBox).Select(s => s.TextFrame.TextRange.Text).ToArray();
-        }
-
         [Fact]
         public void BiDaTiIsAFramedAreaOfItsRowsTitledWithNumberAndTitle()
         {
@@ -47,7 +22,7 @@ namespace MyWord.Tests
             Assert.Empty(this.Wd.Tables);
             Assert.Equal(area.Height, CommenModel.HeadHeightAndChoiceHeight, 2);
             Assert.Equal(42, CommenModel.ZGTNumber);
-            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
         }
 
         [Fact]

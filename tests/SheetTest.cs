@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Microsoft.Office.Core;
 using MyWord;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -108,6 +109,31 @@ namespace MyWord.Tests
                 ExceptionDispatchInfo.Capture(failure).Throw();
             }
             Assert.Empty(this.steps);
+        }
+
+        /// <summary>
+        /// 经插件入口打开“添加主观题”，改好对话框后按“生成”
+        /// </summary>
+        protected void Create(Action<AddZGT> set)
+        {
+            this.On<AddZGT>(f =>
+            {
+                set(f);
+                Click(f, "btnCreate");
+            }).Drive(this.AddIn.ShowAddZGT);
+        }
+
+        /// <summary>
+        /// 文档中第 index 块主观题的边框（定位框之后的矩形）
+        /// </summary>
+        protected Word.Shape Area(int index)
+        {
+            return this.Wd.Shapes.Skip(10).Where(s => s.Type == MsoShapeType.msoAutoShape && s.AutoShapeType == MsoAutoShapeType.msoShapeRectangle).ElementAt(index);
+        }
+
+        protected string[] Titles()
+        {
+            return this.Wd.Shapes.Where(s => s.Type == MsoShapeType.msoTextBox).Select(s => s.TextFrame.TextRange.Text).ToArray();
         }
 
         protected static T Find<T>(Form form, string name) where T : Control

@@ -127,10 +127,6 @@ namespace MyWord
                 this.SubQueNo = int.Parse(this.txtNumber.Text.Trim());
                 this.DaTiTitle = this.SubQueNo + "．" + this.DaTiTitle;
             }
-            if (this.rdbXZT.Checked)
-            {
-                throw new NotImplementedException("选做题：issue 6");
-            }
             if (this.rdbChoice.Checked)
             {
                 throw new NotImplementedException("选择题：issue 7");
@@ -141,7 +137,12 @@ namespace MyWord
             }
             else
             {
-                if (!this.rdbJZZDT.Checked)
+                if (this.rdbJZZDT.Checked || this.rdbXZT.Checked)
+                {
+                    //禁止作答区和选做题占去本栏余下的高度
+                    this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
+                }
+                else
                 {
                     //必答题：共几行，每行高度（厘米）
                     this.RowNum = int.Parse(this.txtRows.Text.Trim());
@@ -152,11 +153,6 @@ namespace MyWord
                         //本栏放不下，从下一栏顶部开始
                         this.NextColumn();
                     }
-                }
-                else
-                {
-                    //禁止作答区占去本栏余下的高度
-                    this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
                 }
                 this.SetBigQArea(this.InsertBigQueHeight);
                 if (this.rdbJZZDT.Checked)
@@ -169,6 +165,10 @@ namespace MyWord
                 else
                 {
                     this.InsertAreaFrame(true);
+                }
+                if (this.rdbXZT.Checked)
+                {
+                    this.InsertXuanZuo();
                 }
                 if (this.UnderLine)
                 {
@@ -228,6 +228,27 @@ namespace MyWord
                 {
                     this.NextColumn();
                 }
+            }
+        }
+
+        /// <summary>
+        /// 选做题：标题下是给考生的提示，再下一行是每个可选题号的方框，供考生标记所选的题；其下是答题的地方
+        /// </summary>
+        private void InsertXuanZuo()
+        {
+            float left = this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(0.2f);
+            this.tempCursorTop = this.BigQArea.Top + CommenModel.Wa.CentimetersToPoints(0.1f) + 20;
+            this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, CommenModel.XztTip, Office.MsoTextOrientation.msoTextOrientationHorizontal, left, this.tempCursorTop, this.BigQArea.Right - this.BigQArea.Left - CommenModel.Wa.CentimetersToPoints(0.4f), 20);
+            this.WordTextBox.Line.Visible = Office.MsoTriState.msoFalse;
+            this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+            this.commen.SetFont(this.WordTextBox.TextFrame.TextRange, "宋体", 9, 0);
+            this.tempCursorTop += 20 + CommenModel.Wa.CentimetersToPoints(0.1f);
+            this.slTiHao = CommenModel.XztTiHao.Split(new[] { ' ', ',', '，', '、' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < this.slTiHao.Length; i++)
+            {
+                this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.slTiHao[i], Office.MsoTextOrientation.msoTextOrientationHorizontal, left + CommenModel.Wa.CentimetersToPoints(1.5f) * i, this.tempCursorTop, CommenModel.Wa.CentimetersToPoints(1), CommenModel.Wa.CentimetersToPoints(0.6f));
+                this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
+                this.commen.SetParagraphAlignment(this.WordTextBox.TextFrame.TextRange, Word.WdParagraphAlignment.wdAlignParagraphCenter);
             }
         }
 

@@ -122,14 +122,12 @@ namespace MyWord
             float columnHeight = CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - CommenModel.TopMargin - CommenModel.BottomMargin);
             this.DaTiTitle = this.txtTitle.Text.Trim();
             this.UnderLine = this.cbXHX.Checked;
+            //题号和标题占去答题区顶部的高度
+            this.BigQueObjBottom = CommenModel.Wa.CentimetersToPoints(0.1f) + 20;
             if (this.txtNumber.Enabled)
             {
                 this.SubQueNo = int.Parse(this.txtNumber.Text.Trim());
                 this.DaTiTitle = this.SubQueNo + "．" + this.DaTiTitle;
-            }
-            if (this.rdbChoice.Checked)
-            {
-                throw new NotImplementedException("选择题：issue 7");
             }
             if (this.rdbZWT.Checked)
             {
@@ -144,10 +142,18 @@ namespace MyWord
                 }
                 else
                 {
-                    //必答题：共几行，每行高度（厘米）
-                    this.RowNum = int.Parse(this.txtRows.Text.Trim());
-                    this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
-                    this.InsertBigQueHeight = this.RowNum * this.RowHeight;
+                    if (this.rdbChoice.Checked)
+                    {
+                        //选择题：标题之下是选择题的格子，高度按选择题方法的算法先算出
+                        this.InsertBigQueHeight = this.BigQueObjBottom + this.ChoiceAreaHeight(CommenModel.ChoiceQueIds.Length);
+                    }
+                    else
+                    {
+                        //必答题：共几行，每行高度（厘米）
+                        this.RowNum = int.Parse(this.txtRows.Text.Trim());
+                        this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
+                        this.InsertBigQueHeight = this.RowNum * this.RowHeight;
+                    }
                     if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
                     {
                         //本栏放不下，从下一栏顶部开始
@@ -169,6 +175,14 @@ namespace MyWord
                 if (this.rdbXZT.Checked)
                 {
                     this.InsertXuanZuo();
+                }
+                if (this.rdbChoice.Checked && CommenModel.CbbPLFS == "竖排")
+                {
+                    this.InsertChoiceQuestionsByPamaWithShuPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
+                }
+                else if (this.rdbChoice.Checked)
+                {
+                    this.InsertChoiceQuestionsByPamaWithHengPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
                 }
                 if (this.UnderLine)
                 {
@@ -203,8 +217,6 @@ namespace MyWord
             this.RowCount = 0;
             while (this.RowCount < this.RowNum)
             {
-                //只有第一块有题目标题，格子从标题之下开始
-                this.BigQueObjBottom = this.RowCount == 0 ? CommenModel.Wa.CentimetersToPoints(0.1f) + 20 : 0;
                 int rows = (int)((columnHeight - CommenModel.HeadHeightAndChoiceHeight - this.BigQueObjBottom - spacing) / this.HeightRowZuoWen);
                 //空栏至少放一行
                 if (rows <= 0 && CommenModel.HeadHeightAndChoiceHeight == 0)
@@ -223,6 +235,8 @@ namespace MyWord
                     this.commen.SetTableColWidth(this.WordTable, CommenModel.Wa.CentimetersToPoints(CommenModel.GridWidth));
                     CommenModel.HeadHeightAndChoiceHeight += this.ZuoWenHeight;
                     this.RowCount += rows;
+                    //只有第一块有题目标题，接续的格子从边框顶部开始
+                    this.BigQueObjBottom = 0;
                 }
                 if (this.RowCount < this.RowNum)
                 {
@@ -237,7 +251,7 @@ namespace MyWord
         private void InsertXuanZuo()
         {
             float left = this.BigQArea.Left + CommenModel.Wa.CentimetersToPoints(0.2f);
-            this.tempCursorTop = this.BigQArea.Top + CommenModel.Wa.CentimetersToPoints(0.1f) + 20;
+            this.tempCursorTop = this.BigQArea.Top + this.BigQueObjBottom;
             this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, CommenModel.XztTip, Office.MsoTextOrientation.msoTextOrientationHorizontal, left, this.tempCursorTop, this.BigQArea.Right - this.BigQArea.Left - CommenModel.Wa.CentimetersToPoints(0.4f), 20);
             this.WordTextBox.Line.Visible = Office.MsoTriState.msoFalse;
             this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
@@ -250,6 +264,30 @@ namespace MyWord
                 this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
                 this.commen.SetParagraphAlignment(this.WordTextBox.TextFrame.TextRange, Word.WdParagraphAlignment.wdAlignParagraphCenter);
             }
+        }
+
+        /// <summary>
+        /// 选择题格子外框的高度（磅）：表格行数与外框的留白同 InsertChoiceQuestionsByPamaWithHengPai（横排）
+        /// 和 InsertChoiceQuestionsByPamaWithShuPai（竖排）
+        /// </summary>
+        private float ChoiceAreaHeight(int TiShu)
+        {
+            int GeZiShu = (int)((CommenModel.ColWidth - 0.2) / ChoiceQueGeZiWidth);
+            int rows;
+            float padding;
+            if (CommenModel.CbbPLFS == "竖排")
+            {
+                int perBlock = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 1) * CommenModel.MaxDaAnShu;
+                rows = (TiShu + perBlock - 1) / perBlock * (CommenModel.MeiZuTiShu + 2) + 1;
+                padding = 20;
+            }
+            else
+            {
+                int perBlock = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 2) * CommenModel.MeiZuTiShu;
+                rows = (TiShu + perBlock - 1) / perBlock * (CommenModel.MeiZuTiShu + 1) + 1;
+                padding = 10;
+            }
+            return CommenModel.Wa.CentimetersToPoints(rows * ChoiceQueGeZiHeight) + padding;
         }
 
         /// <summary>

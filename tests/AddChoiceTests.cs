@@ -36,14 +36,6 @@ namespace MyWord.Tests
             return this.Wd.Tables.Single(t => t.Owner == frame);
         }
 
-        /// <summary>
-        /// 从 (row, col) 起，沿 (dRow, dCol) 方向的 count 个单元格的文字
-        /// </summary>
-        private static string[] Texts(Word.Table table, int row, int col, int dRow, int dCol, int count)
-        {
-            return Enumerable.Range(0, count).Select(i => table.Cell(row + i * dRow, col + i * dCol).Range.Text).ToArray();
-        }
-
         [Fact]
         public void HengPaiDrawsTheHeadingAndTheGroupsAcrossTheColumn()
         {

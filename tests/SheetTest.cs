@@ -136,6 +136,14 @@ namespace MyWord.Tests
             return this.Wd.Shapes.Where(s => s.Type == MsoShapeType.msoTextBox).Select(s => s.TextFrame.TextRange.Text).ToArray();
         }
 
+        /// <summary>
+        /// 从 (row, col) 起，沿 (dRow, dCol) 方向的 count 个单元格的文字
+        /// </summary>
+        protected static string[] Texts(Word.Table table, int row, int col, int dRow, int dCol, int count)
+        {
+            return Enumerable.Range(0, count).Select(i => table.Cell(row + i * dRow, col + i * dCol).Range.Text).ToArray();
+        }
+
         protected static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();

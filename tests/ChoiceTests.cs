@@ -1,0 +1,67 @@
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Office.Core;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace MyWord.Tests
+{
+    public class ChoiceTests : SheetTest
+    {
+        /// <summary>
+        /// 必答题之后加一块选择题：10 题，从 41 起，4 个字符型备选答案，每组 5 题
+        /// </summary>
+        private Word.Table AddChoiceArea(int plfs)
+        {
+            this.Create(f => Set(f, "txtRows", "5"));
+            this.On<AddZGT>(f =>
+            {
+                Find<RadioButton>(f, "rdbChoice").Checked = true;
+                Click(f, "btnCreate");
+            }).On<Choice>(c =>
+            {
+                Assert.Equal("42", Find<TextBox>(c, "txtStart").Text);
+                Set(c, "txtStart", "41");
+                Set(c, "txtCount", "10");
+                Set(c, "txtAnswerNum", "4");
+                Find<ComboBox>(c, "cbbAnswerType").SelectedIndex = 0;
+                Set(c, "txtMZTS", "5");
+                Find<ComboBox>(c, "cbbPLFS").SelectedIndex = plfs;
+                Click(c, "btnOK");
+            }).Drive(this.AddIn.ShowAddZGT);
+
+            Word.Shape area = this.Area(1);
+            Assert.Equal(7f, this.Cm(area.Top), 3);
+            Assert.Equal(new[] { "41．必答题", "42．选择题" }, this.Titles());
+            Word.Shape grid = this.Wd.Shapes.Single(s => s.AutoShapeType == MsoAutoShapeType.msoShapeRoundedRectangle);
+            Assert.True(grid.Top > area.Top);
+            Assert.Equal(area.Top + area.Height, grid.Top + grid.Height, 2);
+            Assert.Equal(area.Top + area.Height - this.Wa.CentimetersToPoints(2), CommenModel.HeadHeightAndChoiceHeight, 2);
+            return this.Wd.Tables.Single(t => t.Owner == grid);
+        }
+
+        [Fact]
+        public void HengPaiGridRunsEachGroupDownItsRows()
+        {
+            Word.Table table = this.AddChoiceArea(0);
+
+            Assert.Equal(7, table.Rows.Count);
+            Assert.Equal(new[] { "41", "A", "B", "C", "D" }, Texts(table, 2, 2, 0, 1, 5));
+            Assert.Equal(new[] { "41", "42", "43", "44", "45" }, Texts(table, 2, 2, 1, 0, 5));
+            Assert.Equal(new[] { "46", "A", "B", "C", "D" }, Texts(table, 2, 8, 0, 1, 5));
+            Assert.Equal("50", table.Cell(6, 8).Range.Text);
+        }
+
+        [Fact]
+        public void ShuPaiGridRunsTheNumbersAlongARow()
+        {
+            Word.Table table = this.AddChoiceArea(1);
+
+            Assert.Equal(8, table.Rows.Count);
+            Assert.Equal(new[] { "41", "A", "B", "C", "D" }, Texts(table, 2, 2, 1, 0, 5));
+            Assert.Equal(new[] { "41", "42", "43", "44", "", "45" }, Texts(table, 2, 2, 0, 1, 6));
+            Assert.Equal(new[] { "49", "A", "B", "C", "D" }, Texts(table, 2, 12, 1, 0, 5));
+            Assert.Equal("50", table.Cell(2, 13).Range.Text);
+        }
+    }
+}

@@ -14,11 +14,7 @@ namespace MyWord.Tests
         private Word.Table AddChoiceArea(int plfs)
         {
             this.Create(f => Set(f, "txtRows", "5"));
-            this.On<AddZGT>(f =>
-            {
-                Find<RadioButton>(f, "rdbChoice").Checked = true;
-                Click(f, "btnCreate");
-            }).On<Choice>(c =>
+            this.CreateWith<Choice>("rdbChoice", c =>
             {
                 Assert.Equal("42", Find<TextBox>(c, "txtStart").Text);
                 Set(c, "txtStart", "41");
@@ -27,8 +23,7 @@ namespace MyWord.Tests
                 Find<ComboBox>(c, "cbbAnswerType").SelectedIndex = 0;
                 Set(c, "txtMZTS", "5");
                 Find<ComboBox>(c, "cbbPLFS").SelectedIndex = plfs;
-                Click(c, "btnOK");
-            }).Drive(this.AddIn.ShowAddZGT);
+            });
 
             Word.Shape area = this.Area(1);
             Assert.Equal(7f, this.Cm(area.Top), 3);

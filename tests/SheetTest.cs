@@ -124,6 +124,22 @@ namespace MyWord.Tests
         }
 
         /// <summary>
+        /// 在“添加主观题”中选中类型 radio，在它打开的参数对话框上做 set 并按“确定”，再按“生成”
+        /// </summary>
+        protected void CreateWith<T>(string radio, Action<T> set) where T : Form
+        {
+            this.On<AddZGT>(f =>
+            {
+                Find<RadioButton>(f, radio).Checked = true;
+                Click(f, "btnCreate");
+            }).On<T>(d =>
+            {
+                set(d);
+                Click(d, "btnOK");
+            }).Drive(this.AddIn.ShowAddZGT);
+        }
+
+        /// <summary>
         /// 文档中第 index 块主观题的边框（定位框之后的矩形）
         /// </summary>
         protected Word.Shape Area(int index)

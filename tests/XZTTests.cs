@@ -13,17 +13,12 @@ namespace MyWord.Tests
         {
             CommenModel.XztTip = "旧提示";
             this.Create(f => { });
-            this.On<AddZGT>(f =>
-            {
-                Find<RadioButton>(f, "rdbXZT").Checked = true;
-                Click(f, "btnCreate");
-            }).On<XZT>(x =>
+            this.CreateWith<XZT>("rdbXZT", x =>
             {
                 Assert.Equal("旧提示", Find<TextBox>(x, "txtTip").Text);
                 Set(x, "txtTiHao", "22 23 24");
                 Set(x, "txtTip", "请从22、23、24题中任选一题作答，并把所选题号的方框涂黑");
-                Click(x, "btnOK");
-            }).Drive(this.AddIn.ShowAddZGT);
+            });
             this.Create(f => { });
 
             Word.Shape area = this.Area(1);

@@ -10,11 +10,7 @@ namespace MyWord.Tests
         [Fact]
         public void ZuoWenTiDrawsTheGridWithItsCountsAndGoesOnInTheNextColumn()
         {
-            this.On<AddZGT>(f =>
-            {
-                Find<RadioButton>(f, "rdbZWT").Checked = true;
-                Click(f, "btnCreate");
-            }).On<ZWT>(z =>
+            this.CreateWith<ZWT>("rdbZWT", z =>
             {
                 Assert.Equal(CommenModel.ZiShuInRow.ToString(), Find<TextBox>(z, "txtZiShuInRow").Text);
                 Set(z, "txtWordNum", "800");
@@ -22,8 +18,7 @@ namespace MyWord.Tests
                 Set(z, "txtGridWidth", "0.5");
                 Set(z, "txtSpacingRow", "0.5");
                 Set(z, "txtZiShuTip", "100");
-                Click(z, "btnOK");
-            }).Drive(this.AddIn.ShowAddZGT);
+            });
 
             Assert.Equal(new[] { "作文题" }, this.Titles());
             Word.Table[] grids = this.Wd.Tables.ToArray();

@@ -176,13 +176,16 @@ namespace MyWord
                 {
                     this.InsertXuanZuo();
                 }
-                if (this.rdbChoice.Checked && CommenModel.CbbPLFS == "竖排")
+                if (this.rdbChoice.Checked)
                 {
-                    this.InsertChoiceQuestionsByPamaWithShuPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
-                }
-                else if (this.rdbChoice.Checked)
-                {
-                    this.InsertChoiceQuestionsByPamaWithHengPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
+                    if (CommenModel.CbbPLFS == "竖排")
+                    {
+                        this.InsertChoiceQuestionsByPamaWithShuPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
+                    }
+                    else
+                    {
+                        this.InsertChoiceQuestionsByPamaWithHengPai(CommenModel.ChoiceQueIds.Length, 0, this.BigQArea.Top + this.BigQueObjBottom, this.BigQArea.Left);
+                    }
                 }
                 if (this.UnderLine)
                 {

@@ -93,11 +93,22 @@ namespace Microsoft.Office.Interop.Word
 
         public Cell Cell(int Row, int Column)
         {
-            if (Row < 1 || Row > this.rows.Count || Column < 1 || Column > this.columns.Count)
+            //行、列越界时由 Rows、Columns 抛出异常
+            _ = this.rows[Row];
+            _ = this.columns[Column];
+            return this.cells[Row - 1, Column - 1];
+        }
+
+        /// <summary>
+        /// 从 1 开始编号的集合成员；越界时像 Word 一样抛出异常
+        /// </summary>
+        internal static T Member<T>(List<T> members, int index)
+        {
+            if (index < 1 || index > members.Count)
             {
                 throw new COMException("要求的集合成员不存在。");
             }
-            return this.cells[Row - 1, Column - 1];
+            return members[index - 1];
         }
 
         public float TopPadding { get; set; }
@@ -133,7 +144,7 @@ namespace Microsoft.Office.Interop.Word
         public WdCellVerticalAlignment VerticalAlignment { get; set; }
     }
 
-    public class Rows : IEnumerable<Row>
+    public class Rows
     {
         private List<Row> rows;
 
@@ -149,14 +160,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Row this[int Index]
         {
-            get
-            {
-                if (Index < 1 || Index > this.rows.Count)
-                {
-                    throw new COMException("要求的集合成员不存在。");
-                }
-                return this.rows[Index - 1];
-            }
+            get { return Table.Member(this.rows, Index); }
         }
 
         public WdRowHeightRule HeightRule
@@ -170,16 +174,6 @@ namespace Microsoft.Office.Interop.Word
         public void SetHeight(float RowHeight, WdRowHeightRule HeightRule)
         {
             this.rows.ForEach(r => { r.Height = RowHeight; r.HeightRule = HeightRule; });
-        }
-
-        public IEnumerator<Row> GetEnumerator()
-        {
-            return this.rows.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 
@@ -213,14 +207,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Column this[int Index]
         {
-            get
-            {
-                if (Index < 1 || Index > this.columns.Count)
-                {
-                    throw new COMException("要求的集合成员不存在。");
-                }
-                return this.columns[Index - 1];
-            }
+            get { return Table.Member(this.columns, Index); }
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using Xunit;
@@ -155,8 +154,7 @@ namespace MyWord.Tests
         [Fact]
         public void AWrongInputShowsTheNoticeLogsAndDrawsNothing()
         {
-            string log = "C://SystemLog//" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
-            File.Delete(log);
+            File.Delete(LogFile);
             string notice = null;
             this.On<AddChoice>(f =>
             {
@@ -165,7 +163,7 @@ namespace MyWord.Tests
             }).OnMessage(text => notice = text).Drive(this.AddIn.ShowAddChoice);
 
             Assert.Equal("操作异常!", notice);
-            Assert.Contains("FormatException", File.ReadAllText(log, Encoding.GetEncoding("gb2312")));
+            Assert.Contains("FormatException", ReadLog());
             Assert.Empty(this.Frames());
             Assert.Equal(0f, CommenModel.HeadHeightAndChoiceHeight);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using Xunit;
@@ -99,8 +98,7 @@ namespace MyWord.Tests
         [Fact]
         public void AWrongInputShowsTheNoticeLogsAndDrawsNothing()
         {
-            string log = "C://SystemLog//" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
-            File.Delete(log);
+            File.Delete(LogFile);
             string notice = null;
             bool stillOpen = false;
             this.On<AddZGT>(f =>
@@ -111,7 +109,7 @@ namespace MyWord.Tests
             }).OnMessage(text => notice = text).Drive(this.AddIn.ShowAddZGT);
 
             Assert.Equal("操作异常：", notice);
-            Assert.Contains("FormatException", File.ReadAllText(log, Encoding.GetEncoding("gb2312")));
+            Assert.Contains("FormatException", ReadLog());
             Assert.True(stillOpen);
             Assert.Equal(10, this.Wd.Shapes.Count);
             Assert.Equal(0f, CommenModel.HeadHeightAndChoiceHeight);

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using MyWord;
@@ -158,6 +160,16 @@ namespace MyWord.Tests
         protected static string[] Texts(Word.Table table, int row, int col, int dRow, int dCol, int count)
         {
             return Enumerable.Range(0, count).Select(i => table.Cell(row + i * dRow, col + i * dCol).Range.Text).ToArray();
+        }
+
+        /// <summary>
+        /// CommenClass.WritLog 今天的日志文件
+        /// </summary>
+        protected static readonly string LogFile = "C://SystemLog//" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
+
+        protected static string ReadLog()
+        {
+            return File.ReadAllText(LogFile, Encoding.GetEncoding("gb2312"));
         }
 
         protected static T Find<T>(Form form, string name) where T : Control

@@ -137,7 +137,11 @@ namespace MyWord
             {
                 if (this.rdbJZZDT.Checked || this.rdbXZT.Checked)
                 {
-                    //禁止作答区和选做题占去本栏余下的高度
+                    //禁止作答区和选做题占去本栏余下的高度；余下的放不下区内画的内容（标题一行，选做题还有提示和一行题号方框）时从下一栏顶部开始
+                    if (columnHeight - CommenModel.HeadHeightAndChoiceHeight < (this.rdbXZT.Checked ? this.BigQueObjBottom + 20 + CommenModel.Wa.CentimetersToPoints(0.7f) : this.BigQueObjBottom))
+                    {
+                        this.NextColumn();
+                    }
                     this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
                 }
                 else

@@ -208,7 +208,8 @@ namespace MyWord
             }
             if (this.txtNumber.Enabled)
             {
-                CommenModel.ZGTNumber = this.SubQueNo + 1;
+                //选择题之后的题号接在它的最后一题之后
+                CommenModel.ZGTNumber = this.rdbChoice.Checked ? CommenModel.ChoiceQueIds[CommenModel.ChoiceQueIds.Length - 1] + 1 : this.SubQueNo + 1;
             }
             this.Close();
         }
@@ -284,8 +285,8 @@ namespace MyWord
             float padding;
             if (CommenModel.CbbPLFS == "竖排")
             {
-                int perBlock = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 1) * CommenModel.MaxDaAnShu;
-                rows = (TiShu + perBlock - 1) / perBlock * (CommenModel.MeiZuTiShu + 2) + 1;
+                int perBlock = (GeZiShu - 3) / (CommenModel.MeiZuTiShu + 1) * CommenModel.MeiZuTiShu;
+                rows = (TiShu + perBlock - 1) / perBlock * (CommenModel.MaxDaAnShu + 2) + 1;
                 padding = 20;
             }
             else
@@ -763,39 +764,38 @@ namespace MyWord
         /// <summary>
         /// This is the vertical layout: each question takes one column, with its number in row iRow
         /// and its options in the ChoiceNum rows below. Example: ColWidth 18 gives 35 columns, and
-        /// MaxDaAnShu 4 gives MeiHangTiShu (35 - 3) / 5 = 6 groups across. Each group is MaxDaAnShu
-        /// questions wide plus one gap column, so a block holds 6 * 4 = 24 questions.
+        /// MeiZuTiShu 5 gives MeiHangTiShu (35 - 3) / 6 = 5 groups across. Each group is MeiZuTiShu
+        /// questions wide plus one gap column, so a block holds 5 * 5 = 25 questions.
         /// </summary>
         private void InsertChoiceQuestionsByPamaWithShuPai(int TiShu, int QiShiTiHao, float SubQueTop, float subQueLeft)
         {
             //每行格子数
             int GeZiShu = (int)((CommenModel.ColWidth-0.2) / ChoiceQueGeZiWidth);
             //每行题数
-            int MeiHangTiShu = (GeZiShu - 3) / (CommenModel.MaxDaAnShu + 1);
+            int MeiHangTiShu = (GeZiShu - 3) / (CommenModel.MeiZuTiShu + 1);
             //应画几行
-            if (TiShu % (MeiHangTiShu * CommenModel.MaxDaAnShu) == 0)
+            if (TiShu % (MeiHangTiShu * CommenModel.MeiZuTiShu) == 0)
             {
-                // This is the number of blocks, rounded up; TiShu 30 at 24 per block needs 2. If
-                // MeiHangTiShu * MaxDaAnShu is zero, the modulo above throws.
-                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MaxDaAnShu);
+                // This is the number of blocks, rounded up; TiShu 30 at 25 per block needs 2. If
+                // MeiHangTiShu * MeiZuTiShu is zero, the modulo above throws.
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MeiZuTiShu);
             }
             else
             {
-                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MaxDaAnShu) + 1;
+                RowsNum = TiShu / (MeiHangTiShu * CommenModel.MeiZuTiShu) + 1;
             }
             int HangKaiTou = 0;
             //定义表格字版的左侧起始位置
-            int StartColIndex = (GeZiShu - MeiHangTiShu * (CommenModel.MaxDaAnShu + 1)) / 2 + 1;
-            // The start column centres the groups. Example: 35 - 6 * 5 leaves 5 spare, and 5 / 2 +
+            int StartColIndex = (GeZiShu - MeiHangTiShu * (CommenModel.MeiZuTiShu + 1)) / 2 + 1;
+            // The start column centres the groups. Example: 35 - 5 * 6 leaves 5 spare, and 5 / 2 +
             // 1 = 3.
             if (StartColIndex == 1)
             {
                 StartColIndex = 2;
             }
-            // Each block takes MeiZuTiShu + 2 rows, plus one leading row for the whole table;
-            // MeiZuTiShu 5 and 2 blocks give 15 rows. The number row and the ChoiceNum option rows
-            // must fit inside one block, so ChoiceNum is expected to be at most MeiZuTiShu + 1.
-            RowsNum = RowsNum * (CommenModel.MeiZuTiShu+2) + 1;
+            // Each block takes MaxDaAnShu + 2 rows (the number row, the option rows and a gap row),
+            // plus one leading row for the whole table; MaxDaAnShu 4 and 2 blocks give 13 rows.
+            RowsNum = RowsNum * (CommenModel.MaxDaAnShu+2) + 1;
             float Temp = (float)(subQueLeft + 5.0);
             float Temp2 = SubQueTop;
             float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 20;
@@ -1041,21 +1041,21 @@ namespace MyWord
                 }
                 iTm++;
                 //每行末尾换行
-                if (m % CommenModel.MaxDaAnShu == 0)
+                if (m % CommenModel.MeiZuTiShu == 0)
                 {
-                    // After every MaxDaAnShu questions, skip one gap column to start the next
-                    // group. Example: a start column of 3 with MaxDaAnShu 4 puts questions 1 to 4
-                    // in columns 3 to 6 and question 5 in column 8.
-                    iCol = iCol + CommenModel.MaxDaAnShu + 1;
+                    // After every MeiZuTiShu questions, skip one gap column to start the next
+                    // group. Example: a start column of 3 with MeiZuTiShu 5 puts questions 1 to 5
+                    // in columns 3 to 7 and question 6 in column 9.
+                    iCol = iCol + CommenModel.MeiZuTiShu + 1;
                     iTm = 0;
                 }
 
                 //每列运算结束后换行
-                if (m % (MeiHangTiShu * CommenModel.MaxDaAnShu) == 0)
+                if (m % (MeiHangTiShu * CommenModel.MeiZuTiShu) == 0)
                 {
-                    // After a full block across, move down MeiZuTiShu + 2 rows and go back to the
+                    // After a full block across, move down MaxDaAnShu + 2 rows and go back to the
                     // start column. This runs after the group step, so its reset wins.
-                    iRow = iRow + CommenModel.MeiZuTiShu +2;
+                    iRow = iRow + CommenModel.MaxDaAnShu +2;
                     iCol = StartColIndex;
                     iTm = 0;
                 }

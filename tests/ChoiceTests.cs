@@ -9,9 +9,9 @@ namespace MyWord.Tests
     public class ChoiceTests : SheetTest
     {
         /// <summary>
-        /// 必答题之后加一块选择题：10 题，从 41 起，4 个字符型备选答案，每组 5 题
+        /// 必答题之后加一块选择题：10 题，从 41 起，answerNum 个字符型备选答案，每组 mzts 题
         /// </summary>
-        private Word.Table AddChoiceArea(int plfs)
+        private Word.Table AddChoiceArea(int plfs, string answerNum, string mzts)
         {
             this.Create(f => Set(f, "txtRows", "5"));
             this.CreateWith<Choice>("rdbChoice", c =>
@@ -19,9 +19,9 @@ namespace MyWord.Tests
                 Assert.Equal("42", Find<TextBox>(c, "txtStart").Text);
                 Set(c, "txtStart", "41");
                 Set(c, "txtCount", "10");
-                Set(c, "txtAnswerNum", "4");
+                Set(c, "txtAnswerNum", answerNum);
                 Find<ComboBox>(c, "cbbAnswerType").SelectedIndex = 0;
-                Set(c, "txtMZTS", "5");
+                Set(c, "txtMZTS", mzts);
                 Find<ComboBox>(c, "cbbPLFS").SelectedIndex = plfs;
             });
 
@@ -38,25 +38,27 @@ namespace MyWord.Tests
         [Fact]
         public void HengPaiGridRunsEachGroupDownItsRows()
         {
-            Word.Table table = this.AddChoiceArea(0);
+            Word.Table table = this.AddChoiceArea(0, "4", "5");
 
             Assert.Equal(7, table.Rows.Count);
             Assert.Equal(new[] { "41", "A", "B", "C", "D" }, Texts(table, 2, 2, 0, 1, 5));
             Assert.Equal(new[] { "41", "42", "43", "44", "45" }, Texts(table, 2, 2, 1, 0, 5));
             Assert.Equal(new[] { "46", "A", "B", "C", "D" }, Texts(table, 2, 8, 0, 1, 5));
             Assert.Equal("50", table.Cell(6, 8).Range.Text);
+            // 下一题的题号接在选择题的最后一题之后
+            Assert.Equal(51, CommenModel.ZGTNumber);
         }
 
         [Fact]
         public void ShuPaiGridRunsTheNumbersAlongARow()
         {
-            Word.Table table = this.AddChoiceArea(1);
+            Word.Table table = this.AddChoiceArea(1, "5", "3");
 
+            // 每组 3 题横着排，组间空一列；每题的 5 个备选答案在它下面，一排高 5 + 2 行
             Assert.Equal(8, table.Rows.Count);
-            Assert.Equal(new[] { "41", "A", "B", "C", "D" }, Texts(table, 2, 2, 1, 0, 5));
-            Assert.Equal(new[] { "41", "42", "43", "44", "", "45" }, Texts(table, 2, 2, 0, 1, 6));
-            Assert.Equal(new[] { "49", "A", "B", "C", "D" }, Texts(table, 2, 12, 1, 0, 5));
-            Assert.Equal("50", table.Cell(2, 13).Range.Text);
+            Assert.Equal(new[] { "41", "A", "B", "C", "D", "E", "" }, Texts(table, 2, 2, 1, 0, 7));
+            Assert.Equal(new[] { "41", "42", "43", "", "44", "45", "46", "", "47", "48", "49", "", "50" }, Texts(table, 2, 2, 0, 1, 13));
+            Assert.Equal(new[] { "50", "A", "B", "C", "D", "E" }, Texts(table, 2, 14, 1, 0, 6));
         }
     }
 }

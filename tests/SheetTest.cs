@@ -68,6 +68,15 @@ namespace MyWord.Tests
             timer.Tick += (sender, e) =>
             {
                 List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                // 没有排到的消息框（如 操作异常：）关掉，测试失败而不是一直等着
+                Form notice = open.LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && (this.steps.Count == 0 || !this.steps.Peek().Key(f)));
+                if (notice != null)
+                {
+                    failure = failure ?? new Exception("未预期的消息框");
+                    this.steps.Clear();
+                    notice.Close();
+                    return;
+                }
                 if (this.steps.Count == 0)
                 {
                     if (running == 0)

@@ -137,32 +137,30 @@ namespace MyWord
             {
                 if (this.rdbJZZDT.Checked || this.rdbXZT.Checked)
                 {
-                    //禁止作答区和选做题占去本栏余下的高度；余下的放不下区内画的内容（标题一行，选做题还有提示和一行题号方框）时从下一栏顶部开始
-                    if (columnHeight - CommenModel.HeadHeightAndChoiceHeight < (this.rdbXZT.Checked ? this.BigQueObjBottom + 20 + CommenModel.Wa.CentimetersToPoints(0.7f) : this.BigQueObjBottom))
-                    {
-                        this.NextColumn();
-                    }
-                    this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
+                    //禁止作答区和选做题至少要放下区内画的内容：标题一行，选做题还有提示和一行题号方框
+                    this.InsertBigQueHeight = this.rdbXZT.Checked ? this.BigQueObjBottom + 20 + CommenModel.Wa.CentimetersToPoints(0.7f) : this.BigQueObjBottom;
+                }
+                else if (this.rdbChoice.Checked)
+                {
+                    //选择题：标题之下是选择题的格子，高度按选择题方法的算法先算出
+                    this.InsertBigQueHeight = this.BigQueObjBottom + this.ChoiceAreaHeight(CommenModel.ChoiceQueIds.Length);
                 }
                 else
                 {
-                    if (this.rdbChoice.Checked)
-                    {
-                        //选择题：标题之下是选择题的格子，高度按选择题方法的算法先算出
-                        this.InsertBigQueHeight = this.BigQueObjBottom + this.ChoiceAreaHeight(CommenModel.ChoiceQueIds.Length);
-                    }
-                    else
-                    {
-                        //必答题：共几行，每行高度（厘米）
-                        this.RowNum = int.Parse(this.txtRows.Text.Trim());
-                        this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
-                        this.InsertBigQueHeight = this.RowNum * this.RowHeight;
-                    }
-                    if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
-                    {
-                        //本栏放不下，从下一栏顶部开始
-                        this.NextColumn();
-                    }
+                    //必答题：共几行，每行高度（厘米）
+                    this.RowNum = int.Parse(this.txtRows.Text.Trim());
+                    this.RowHeight = CommenModel.Wa.CentimetersToPoints(float.Parse(this.txtHeight.Text.Trim()));
+                    this.InsertBigQueHeight = this.RowNum * this.RowHeight;
+                }
+                if (CommenModel.HeadHeightAndChoiceHeight + this.InsertBigQueHeight > columnHeight)
+                {
+                    //本栏放不下，从下一栏顶部开始
+                    this.NextColumn();
+                }
+                if (this.rdbJZZDT.Checked || this.rdbXZT.Checked)
+                {
+                    //禁止作答区和选做题占去本栏余下的高度
+                    this.InsertBigQueHeight = columnHeight - CommenModel.HeadHeightAndChoiceHeight;
                 }
                 this.SetBigQArea(this.InsertBigQueHeight);
                 if (this.rdbJZZDT.Checked)

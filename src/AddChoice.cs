@@ -771,7 +771,7 @@ namespace MyWord
                             this.commen.InsertTextToCell(WordTable, "10", RowColumn + j - i, RowMiddle + 10);
                         }
                     }
-                    if (j == TiShu - 1)
+                    if (j == QiShiTiHao + TiShu - 1)
                     {
                         // Start and end are the same position, the end of the first cell in the
                         // last table row, so the bookmarks mark a collapsed point.
@@ -828,9 +828,9 @@ namespace MyWord
             //tempIndex用来调整空列
             int tempIndex = (this.ColsNum - this.NumsInOneRow * (this.MaxDaAnShu + 2)) / 2 - 1;
             // The first number column centres the used width: half of the leftover columns minus
-            // 1. A result of 1 is raised to 2 so column 1 stays blank. With 34 columns and 5
-            // groups of width 6: (34 − 30) / 2 − 1 = 1, which becomes 2.
-            if (tempIndex == 1)
+            // 1. A result of 1 or less is raised to 2 so column 1 stays blank. With 34 columns and
+            // 5 groups of width 6: (34 − 30) / 2 − 1 = 1, which becomes 2.
+            if (tempIndex <= 1)
             {
                 tempIndex = 2;
             }
@@ -1516,7 +1516,7 @@ namespace MyWord
                     {
                         RowColumn++;
                     }
-                    if (j == TiShu - 1)
+                    if (j == QiShiTiHao + TiShu - 1)
                     {
                         this.iStart = this.WordTable.Cell(this.RowsNum + this.HalfRowNum, 1).Range.End;
                         this.iEnd = this.WordTable.Cell(this.RowsNum + this.HalfRowNum, 1).Range.End;
@@ -1924,16 +1924,14 @@ namespace MyWord
         {
             if (this.txtEnd1.Text.Trim() != "")
             {
-                // int.Parse throws FormatException when either box holds no whole number, and this
-                // handler catches nothing.
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd1.Text.Trim());
+                int count = 0;
+                int temp = 0;
                 // Only an end below the total opens the next group, which then runs from one past
                 // this end to the total. Setting that group's end to the total fires its own
                 // handler, which stops because the end equals the total, so each edit moves at
                 // most one group. For example, total 40 and group 1 ending at 25 make group 2
-                // 26–40.
-                if (temp < count)
+                // 26–40. When either box holds no whole number, the next group is left as it is.
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd1.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart2.Text = (temp + 1).ToString();
                     this.txtEnd2.Text = count.ToString();
@@ -1948,9 +1946,9 @@ namespace MyWord
         {
             if (this.txtEnd2.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd2.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd2.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart3.Text = (temp + 1).ToString();
                     this.txtEnd3.Text = count.ToString();
@@ -1962,9 +1960,9 @@ namespace MyWord
         {
             if (this.txtEnd3.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd3.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd3.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart4.Text = (temp + 1).ToString();
                     this.txtEnd4.Text = count.ToString();
@@ -1976,9 +1974,9 @@ namespace MyWord
         {
             if (this.txtEnd4.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd4.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd4.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart5.Text = (temp + 1).ToString();
                     this.txtEnd5.Text = count.ToString();
@@ -1990,9 +1988,9 @@ namespace MyWord
         {
             if (this.txtEnd5.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd5.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd5.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart6.Text = (temp + 1).ToString();
                     this.txtEnd6.Text = count.ToString();
@@ -2004,9 +2002,9 @@ namespace MyWord
         {
             if (this.txtEnd6.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd6.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd6.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart7.Text = (temp + 1).ToString();
                     this.txtEnd7.Text = count.ToString();
@@ -2018,9 +2016,9 @@ namespace MyWord
         {
             if (this.txtEnd7.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd7.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd7.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart8.Text = (temp + 1).ToString();
                     this.txtEnd8.Text = count.ToString();
@@ -2033,9 +2031,9 @@ namespace MyWord
         {
             if (this.txtEnd8.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd8.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd8.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart9.Text = (temp + 1).ToString();
                     this.txtEnd9.Text = count.ToString();
@@ -2047,9 +2045,9 @@ namespace MyWord
         {
             if (this.txtEnd9.Text.Trim() != "")
             {
-                int count = int.Parse(this.txtAllCount.Text.Trim());
-                int temp = int.Parse(this.txtEnd9.Text.Trim());
-                if (temp < count)
+                int count = 0;
+                int temp = 0;
+                if (int.TryParse(this.txtAllCount.Text.Trim(), out count) && int.TryParse(this.txtEnd9.Text.Trim(), out temp) && temp < count)
                 {
                     this.txtStart10.Text = (temp + 1).ToString();
                     this.txtEnd10.Text = count.ToString();

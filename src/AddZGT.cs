@@ -467,8 +467,8 @@ namespace MyWord
             int StartColIndex = (GeZiShu - MeiHangTiShu * (CommenModel.MaxDaAnShu + 2)) / 2 - 1;
             // This is the left start column, which centres the groups in the spare columns.
             // Example: 35 columns and 5 groups of 6 leave 5 spare, so 5 / 2 - 1 = 1, which is
-            // raised to 2.
-            if (StartColIndex == 1)
+            // raised to 2, as is the 0 that 3 spare columns give.
+            if (StartColIndex <= 1)
             {
                 StartColIndex = 2;
             }

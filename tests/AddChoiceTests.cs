@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using Xunit;
@@ -120,6 +122,9 @@ namespace MyWord.Tests
             Assert.Equal(1, CommenModel.TextColumnsIndex);
             Assert.Equal(frames[1].Height, CommenModel.HeadHeightAndChoiceHeight, 2);
             Assert.Equal(201, CommenModel.ZGTNumber);
+            // 客观题的结束书签在最后一块的表格里
+            Word.Range mark = ((Dictionary<string, Word.Range>)typeof(Word.Bookmarks).GetField("marks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.Wd.Bookmarks))["ChoiceQueEndBookMark"];
+            Assert.InRange(mark.Start, second.Range.Start, second.Range.End);
         }
 
         [Theory]
@@ -148,6 +153,9 @@ namespace MyWord.Tests
                 Assert.Equal(new[] { "13", "30" }, new[] { "txtStart2", "txtEnd2" }.Select(n => Find<TextBox>(f, n).Text));
                 Set(f, "txtEnd2", "20");
                 Assert.Equal(new[] { "21", "30" }, new[] { "txtStart3", "txtEnd3" }.Select(n => Find<TextBox>(f, n).Text));
+                // 总数不是整数时按 40 题
+                Set(f, "txtAllCount", "4a");
+                Assert.Equal(new[] { "40", "41" }, new[] { "txtEnd1", "txtStart2" }.Select(n => Find<TextBox>(f, n).Text));
             }).Drive(this.AddIn.ShowAddChoice);
         }
 

@@ -35,16 +35,20 @@ namespace MyWord.Tests
             return this.Wd.Tables.Single(t => t.Owner == grid);
         }
 
-        [Fact]
-        public void HengPaiGridRunsEachGroupDownItsRows()
+        [Theory]
+        [InlineData(4)]
+        // 23 列放 4 组 3 个答案的题，余 3 列：表格仍从第 2 列起
+        [InlineData(3)]
+        public void HengPaiGridRunsEachGroupDownItsRows(int answerNum)
         {
-            Word.Table table = this.AddChoiceArea(0, "4", "5");
+            Word.Table table = this.AddChoiceArea(0, answerNum.ToString(), "5");
 
+            string[] options = new[] { "A", "B", "C", "D" }.Take(answerNum).ToArray();
             Assert.Equal(7, table.Rows.Count);
-            Assert.Equal(new[] { "41", "A", "B", "C", "D" }, Texts(table, 2, 2, 0, 1, 5));
+            Assert.Equal(new[] { "41" }.Concat(options), Texts(table, 2, 2, 0, 1, answerNum + 1));
             Assert.Equal(new[] { "41", "42", "43", "44", "45" }, Texts(table, 2, 2, 1, 0, 5));
-            Assert.Equal(new[] { "46", "A", "B", "C", "D" }, Texts(table, 2, 8, 0, 1, 5));
-            Assert.Equal("50", table.Cell(6, 8).Range.Text);
+            Assert.Equal(new[] { "46" }.Concat(options), Texts(table, 2, answerNum + 4, 0, 1, answerNum + 1));
+            Assert.Equal("50", table.Cell(6, answerNum + 4).Range.Text);
             // 下一题的题号接在选择题的最后一题之后
             Assert.Equal(51, CommenModel.ZGTNumber);
         }

@@ -55,7 +55,7 @@ namespace MyWord
 
         /// <summary>
         /// Per-row or per-band end markers filled by ReturnZuNumbers and ReturnZuNumbersOfShuPai.
-        /// The 15 slots bound the number of rows or bands.
+        /// MainF gives them one slot per question, more than there can be rows or bands.
         /// </summary>
         private int[] zuEndTi = new int[15];
         private int[] zuEndColumn = new int[15];
@@ -143,6 +143,9 @@ namespace MyWord
             this.ChoiceQueBeiXuanShu = beiXuanShu.ToArray();
             this.ChoiceQueDaAnBianMa = bianMa.ToArray();
             this.ChoiceQueNum = ids.Count;
+            //每行（段）至少一组，行数、段数都不会超过题数
+            this.zuEndTi = new int[this.ChoiceQueNum + 1];
+            this.zuEndColumn = new int[this.ChoiceQueNum + 1];
             this.ChoiceQueQiShiTiHao = 0;
             this.MaxDaAnShu = beiXuanShu.Max();
 
@@ -272,8 +275,7 @@ namespace MyWord
                 }
                 // zuEndTi[row] gets the exclusive end index of the last group placed on that row.
                 // Each later group on the same row overwrites it, and the final group is clipped
-                // to QiShiTiHao + TiShu. The array has 15 slots, so a sixteenth row throws
-                // IndexOutOfRangeException.
+                // to QiShiTiHao + TiShu.
                 if (i + this.MeiZuTiShu >= (QiShiTiHao + TiShu))
                 {
                     this.zuEndTi[RowCounts - 1] = QiShiTiHao + TiShu;
@@ -335,7 +337,7 @@ namespace MyWord
 
 
                 // On the last band the end is clipped to QiShiTiHao + TiShu and the loop stops.
-                // zuEndTi and zuEndColumn therefore hold one entry per band, 15 at most.
+                // zuEndTi and zuEndColumn therefore hold one entry per band.
                 if (i + this.MeiZuTiShu * this.NumsInOneRow >= (QiShiTiHao + TiShu))
                 {
                     //该组的结束列

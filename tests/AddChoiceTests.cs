@@ -127,6 +127,22 @@ namespace MyWord.Tests
             Assert.InRange(mark.Start, second.Range.Start, second.Range.End);
         }
 
+        [Fact]
+        public void MoreThanFifteenGroupRowsAreSplitAsWell()
+        {
+            this.Generate(f =>
+            {
+                Set(f, "txtAllCount", "150");
+                Set(f, "txtMZTS", "3");
+            });
+
+            // 每行 3 组 9 题，共 17 行组：14 行组留在第一栏，其余接到下一栏
+            Word.Shape[] frames = this.Frames();
+            Assert.Equal(2, frames.Length);
+            Assert.Equal(14 * 4 + 1, this.TableIn(frames[0]).Rows.Count);
+            Assert.Equal("127", this.TableIn(frames[1]).Cell(2, 2).Range.Text);
+        }
+
         [Theory]
         [InlineData(0)]
         [InlineData(1)]

@@ -520,7 +520,8 @@ namespace MyWord
                 //一次获取一组题目中最大需要的备选答案数目
                 for (int j = i; j < (i + this.MeiZuTiShu); j++)
                 {
-                    // Only questions inside this block set the group width.
+                    // Questions inside this block set the group width; slots past it count as 3
+                    // options, as in ReturnZuNumbers, so both wrap at the same groups.
                     if (j < (QiShiTiHao + TiShu))
                     {
                         if (j > this.ChoiceQueIds.Length)
@@ -531,6 +532,10 @@ namespace MyWord
                         {
                             maxTmpArray[j - i] = this.ChoiceQueBeiXuanShu[j];
                         }
+                    }
+                    else
+                    {
+                        maxTmpArray[j - i] = 3;
                     }
                 }
 

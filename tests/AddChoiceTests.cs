@@ -97,6 +97,23 @@ namespace MyWord.Tests
             Assert.Equal("40", table.Cell(18, 8).Range.Text);
         }
 
+        [Fact]
+        public void ALastShortGroupIsAsWideAsInTheRowCount()
+        {
+            this.Generate(f =>
+            {
+                Set(f, "txtAllCount", "11");
+                Set(f, "txtEnd1", "10");
+                Set(f, "txtAnswerNum1", "6");
+                Set(f, "txtAnswerNum2", "3");
+            });
+
+            // 两组 6 个答案的题之后余 6 列，只有一题的最后一组按 3 个答案算，排在同一行
+            Word.Table table = this.TableIn(this.Frames().Single());
+            Assert.Equal(7, table.Rows.Count);
+            Assert.Equal(new[] { "11", "A", "B", "C" }, Texts(table, 2, 18, 0, 1, 4));
+        }
+
         [Theory]
         [InlineData(0)]
         [InlineData(1)]

@@ -167,11 +167,11 @@ namespace MyWord
         {
             range.Font.Name = fontName;
             range.Font.Size = fontSize;
-            // Underline, italic and bold are cleared and the colour is forced to black, so the
-            // range does not keep earlier formatting.
+            // Underline and italic are cleared, bold follows fontBold and the colour is forced to
+            // black, so the range does not keep earlier formatting.
             range.Font.Underline = Microsoft.Office.Interop.Word.WdUnderline.wdUnderlineNone;
             range.Font.Italic = 0;
-            range.Bold = 0;
+            range.Bold = fontBold;
             range.Font.ColorIndex = WdColorIndex.wdBlack;
         }
 
@@ -185,7 +185,7 @@ namespace MyWord
             range.Font.Size = fontSize;
             range.Font.Underline = underLine;
             range.Font.Italic = 0;
-            range.Bold = 0;
+            range.Bold = fontBold;
         }
         public void SetCellInTableBorder(Word.Table myTable, int rowNo, int colNo, Word.WdBorderType border, Word.WdLineStyle lineStyle)
         {

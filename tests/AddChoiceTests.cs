@@ -48,6 +48,7 @@ namespace MyWord.Tests
             Assert.Equal(12f, this.Cm(frame.Width), 2);
             Word.Shape heading = this.Wd.Shapes.Single(s => s.Type == MsoShapeType.msoTextBox);
             Assert.Equal("第一部分 客观题（请用2B铅笔填涂）", heading.TextFrame.TextRange.Text);
+            Assert.Equal(1, heading.TextFrame.TextRange.Bold);
             Word.Table table = this.TableIn(frame);
             Assert.Equal(22, table.Columns.Count);
             Assert.Equal(3 * 6 + 1, table.Rows.Count);

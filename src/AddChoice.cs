@@ -55,7 +55,7 @@ namespace MyWord
 
         /// <summary>
         /// Per-row or per-band end markers filled by ReturnZuNumbers and ReturnZuNumbersOfShuPai.
-        /// MainF gives them one slot per question, more than there can be rows or bands.
+        /// MainF sizes them by the question count, which no count of rows or bands exceeds.
         /// </summary>
         private int[] zuEndTi = new int[15];
         private int[] zuEndColumn = new int[15];

@@ -57,8 +57,8 @@ namespace MyWord
         /// Per-row or per-band end markers filled by ReturnZuNumbers and ReturnZuNumbersOfShuPai.
         /// MainF sizes them by the question count, which no count of rows or bands exceeds.
         /// </summary>
-        private int[] zuEndTi = new int[15];
-        private int[] zuEndColumn = new int[15];
+        private int[] zuEndTi;
+        private int[] zuEndColumn;
 
         #endregion
 

@@ -22,7 +22,7 @@ namespace MyWord
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.cbbAnswerType8 = new System.Windows.Forms.TabControl();
+            this.tabZu = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.txtEnd1 = new System.Windows.Forms.TextBox();
             this.txtStart1 = new System.Windows.Forms.TextBox();
@@ -105,7 +105,7 @@ namespace MyWord
             this.txtStart8 = new System.Windows.Forms.TextBox();
             this.label40 = new System.Windows.Forms.Label();
             this.label41 = new System.Windows.Forms.Label();
-            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.cbbAnswerType8 = new System.Windows.Forms.ComboBox();
             this.txtAnswerNum8 = new System.Windows.Forms.TextBox();
             this.label42 = new System.Windows.Forms.Label();
             this.label43 = new System.Windows.Forms.Label();
@@ -128,7 +128,7 @@ namespace MyWord
             this.label52 = new System.Windows.Forms.Label();
             this.label53 = new System.Windows.Forms.Label();
             this.label54 = new System.Windows.Forms.Label();
-            this.cbbAnswerType8.SuspendLayout();
+            this.tabZu.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
@@ -187,23 +187,23 @@ namespace MyWord
             this.label4.TabIndex = 4;
             this.label4.Text = "排列方式";
             // 
-            // cbbAnswerType8
+            // tabZu
             // 
-            this.cbbAnswerType8.Controls.Add(this.tabPage1);
-            this.cbbAnswerType8.Controls.Add(this.tabPage2);
-            this.cbbAnswerType8.Controls.Add(this.tabPage3);
-            this.cbbAnswerType8.Controls.Add(this.tabPage4);
-            this.cbbAnswerType8.Controls.Add(this.tabPage5);
-            this.cbbAnswerType8.Controls.Add(this.tabPage6);
-            this.cbbAnswerType8.Controls.Add(this.tabPage7);
-            this.cbbAnswerType8.Controls.Add(this.tabPage8);
-            this.cbbAnswerType8.Controls.Add(this.tabPage9);
-            this.cbbAnswerType8.Controls.Add(this.tabPage10);
-            this.cbbAnswerType8.Location = new System.Drawing.Point(39, 188);
-            this.cbbAnswerType8.Name = "cbbAnswerType8";
-            this.cbbAnswerType8.SelectedIndex = 0;
-            this.cbbAnswerType8.Size = new System.Drawing.Size(495, 172);
-            this.cbbAnswerType8.TabIndex = 5;
+            this.tabZu.Controls.Add(this.tabPage1);
+            this.tabZu.Controls.Add(this.tabPage2);
+            this.tabZu.Controls.Add(this.tabPage3);
+            this.tabZu.Controls.Add(this.tabPage4);
+            this.tabZu.Controls.Add(this.tabPage5);
+            this.tabZu.Controls.Add(this.tabPage6);
+            this.tabZu.Controls.Add(this.tabPage7);
+            this.tabZu.Controls.Add(this.tabPage8);
+            this.tabZu.Controls.Add(this.tabPage9);
+            this.tabZu.Controls.Add(this.tabPage10);
+            this.tabZu.Location = new System.Drawing.Point(39, 188);
+            this.tabZu.Name = "tabZu";
+            this.tabZu.SelectedIndex = 0;
+            this.tabZu.Size = new System.Drawing.Size(495, 172);
+            this.tabZu.TabIndex = 5;
             // 
             // tabPage1
             // 
@@ -746,7 +746,7 @@ namespace MyWord
             this.tabPage8.Controls.Add(this.txtStart8);
             this.tabPage8.Controls.Add(this.label40);
             this.tabPage8.Controls.Add(this.label41);
-            this.tabPage8.Controls.Add(this.comboBox3);
+            this.tabPage8.Controls.Add(this.cbbAnswerType8);
             this.tabPage8.Controls.Add(this.txtAnswerNum8);
             this.tabPage8.Controls.Add(this.label42);
             this.tabPage8.Controls.Add(this.label43);
@@ -1042,16 +1042,16 @@ namespace MyWord
             this.label41.TabIndex = 39;
             this.label41.Text = "从";
             // 
-            // comboBox3
+            // cbbAnswerType8
             // 
-            this.comboBox3.FormattingEnabled = true;
-            this.comboBox3.Items.AddRange(new object[] {
+            this.cbbAnswerType8.FormattingEnabled = true;
+            this.cbbAnswerType8.Items.AddRange(new object[] {
             "字符型",
             "数字型"});
-            this.comboBox3.Location = new System.Drawing.Point(113, 61);
-            this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(155, 20);
-            this.comboBox3.TabIndex = 36;
+            this.cbbAnswerType8.Location = new System.Drawing.Point(113, 61);
+            this.cbbAnswerType8.Name = "cbbAnswerType8";
+            this.cbbAnswerType8.Size = new System.Drawing.Size(155, 20);
+            this.cbbAnswerType8.TabIndex = 36;
             // 
             // txtAnswerNum8
             // 
@@ -1259,7 +1259,7 @@ namespace MyWord
             this.Controls.Add(this.cbbPLFS);
             this.Controls.Add(this.txtMZTS);
             this.Controls.Add(this.txtAllCount);
-            this.Controls.Add(this.cbbAnswerType8);
+            this.Controls.Add(this.tabZu);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
@@ -1268,7 +1268,7 @@ namespace MyWord
             this.Name = "AddChoice";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "插入客观题";
-            this.cbbAnswerType8.ResumeLayout(false);
+            this.tabZu.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.tabPage2.ResumeLayout(false);
@@ -1301,7 +1301,7 @@ namespace MyWord
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TabControl cbbAnswerType8;
+        private System.Windows.Forms.TabControl tabZu;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TextBox txtAllCount;
@@ -1384,7 +1384,7 @@ namespace MyWord
         private System.Windows.Forms.TextBox txtStart8;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.ComboBox cbbAnswerType8;
         private System.Windows.Forms.TextBox txtAnswerNum8;
         private System.Windows.Forms.Label label42;
         private System.Windows.Forms.Label label43;

@@ -80,7 +80,7 @@ namespace MyWord
             cbbAnswerType5.SelectedIndex = 0;
             cbbAnswerType6.SelectedIndex = 0;
             cbbAnswerType7.SelectedIndex = 0;
-            comboBox3.SelectedIndex = 0;
+            cbbAnswerType8.SelectedIndex = 0;
             cbbAnswerType9.SelectedIndex = 0;
             cbbAnswerType10.SelectedIndex = 0;
 
@@ -120,7 +120,7 @@ namespace MyWord
             int allCount = int.Parse(this.txtAllCount.Text.Trim());
             this.MeiZuTiShu = int.Parse(this.txtMZTS.Text.Trim());
             TextBox[] answerNums = { this.txtAnswerNum1, this.txtAnswerNum2, this.txtAnswerNum3, this.txtAnswerNum4, this.txtAnswerNum5, this.txtAnswerNum6, this.txtAnswerNum7, this.txtAnswerNum8, this.txtAnswerNum9, this.txtAnswerNum10 };
-            ComboBox[] answerTypes = { this.cbbAnswerType1, this.cbbAnswerType2, this.cbbAnswerType3, this.cbbAnswerType4, this.cbbAnswerType5, this.cbbAnswerType6, this.cbbAnswerType7, this.comboBox3, this.cbbAnswerType9, this.cbbAnswerType10 };
+            ComboBox[] answerTypes = { this.cbbAnswerType1, this.cbbAnswerType2, this.cbbAnswerType3, this.cbbAnswerType4, this.cbbAnswerType5, this.cbbAnswerType6, this.cbbAnswerType7, this.cbbAnswerType8, this.cbbAnswerType9, this.cbbAnswerType10 };
             TextBox[] starts = { this.txtStart1, this.txtStart2, this.txtStart3, this.txtStart4, this.txtStart5, this.txtStart6, this.txtStart7, this.txtStart8, this.txtStart9, this.txtStart10 };
             TextBox[] ends = { this.txtEnd1, this.txtEnd2, this.txtEnd3, this.txtEnd4, this.txtEnd5, this.txtEnd6, this.txtEnd7, this.txtEnd8, this.txtEnd9, this.txtEnd10 };
             List<int> ids = new List<int>();

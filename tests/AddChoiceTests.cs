@@ -93,7 +93,7 @@ namespace MyWord.Tests
             Assert.Equal(new[] { "1", "A", "B", "C", "D" }, Texts(table, 2, 2, 0, 1, 5));
             Assert.Equal(new[] { "6", "1", "2", "3", "4" }, Texts(table, 2, 8, 0, 1, 5));
             Assert.Equal(new[] { "11", "A", "B", "C", "" }, Texts(table, 2, 14, 0, 1, 5));
-            // 第八组的编码框是 comboBox3，默认字符型
+            // 第八组的编码框默认字符型
             Assert.Equal(new[] { "36", "A", "B", "C", "D" }, Texts(table, 14, 8, 0, 1, 5));
             Assert.Equal("40", table.Cell(18, 8).Range.Text);
         }

@@ -87,7 +87,7 @@ namespace MyWord
             // Word's Range takes its bounds as ref object, hence the boxed copy. Using the same
             // value for start and end gives a collapsed range at CommenModel.TitleIStart.
             object ojStart = CommenModel.TitleIStart;
-            this.Anchor = (Microsoft.Office.Interop.Word.Range)CommenModel.Wd.Range(ref ojStart, ref ojStart);
+            this.Anchor = CommenModel.Wd.Range(ref ojStart, ref ojStart);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -255,7 +255,7 @@ namespace MyWord
                 }
                 // A group is as wide as its widest question: one number cell, one cell per option
                 // and one spare cell, i.e. DaAnShu + 2 columns.
-                int DaAnShu = maxTmpArray.Select(mm => mm).Max();
+                int DaAnShu = maxTmpArray.Max();
                 // The test is strict, so a group stays on the current row only while at least
                 // DaAnShu + 3 columns remain. With 15 columns and 4 options the remaining width
                 // goes 15 → 9 → 3, so the third group wraps and leaves 9. The placement loop in
@@ -328,7 +328,7 @@ namespace MyWord
                     }
                 }
 
-                int DaAnShu = maxTmpArray.Select(mm => mm).Max();
+                int DaAnShu = maxTmpArray.Max();
 
                 // Example: 40 questions, 25 per band, all with 4 options. The count is 1 + 6 = 7
                 // after the first band and 13 after the second, so the table gets 13 rows.
@@ -402,7 +402,7 @@ namespace MyWord
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
                     // Frame height is the table rows times 0.4 cm plus fixed padding in points. 25
                     // rows give 10 cm, about 283.5 pt, plus 50 pt.
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 50;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 50;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -411,7 +411,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -421,7 +421,7 @@ namespace MyWord
                 left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                 top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                 width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                 this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
             }
@@ -434,7 +434,7 @@ namespace MyWord
             this.wordShape.Adjustments[1] = 0.02f;
             this.wordShape.LockAnchor = (int)MsoTriState.msoFalse;
             // Page-relative placement makes the top value above a distance from the page edge.
-            this.wordShape.RelativeVerticalPosition = WdRelativeVerticalPosition.wdRelativeVerticalPositionPage; ;
+            this.wordShape.RelativeVerticalPosition = WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
 
             //textBoxRange区域：要插入表格的页面区域
             this.MyRange = this.wordShape.TextFrame.TextRange;
@@ -488,8 +488,8 @@ namespace MyWord
             // Zero cell padding so the narrow cells lose no more space.
             this.WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
             this.WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
-            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0); ;
-            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0); ;
+            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
 
             //设置字体
             this.TempRange = this.WordTable.Range;
@@ -539,7 +539,7 @@ namespace MyWord
                     }
                 }
 
-                int DaAnShu = maxTmpArray.Select(mm => mm).Max();
+                int DaAnShu = maxTmpArray.Max();
                 if (YuColumnCounts > DaAnShu + 2)
                 {
                     // This finds the column of the group's number cell. The first group on a row
@@ -852,7 +852,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 50;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 50;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -861,7 +861,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -871,7 +871,7 @@ namespace MyWord
                 left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                 top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                 width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                 this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
             }
@@ -916,8 +916,8 @@ namespace MyWord
             this.commen.SetTableColWidth(WordTable, CommenModel.Wa.CentimetersToPoints(this.ChoiceQueGeZiWidth));
             this.WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
             this.WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
-            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0); ;
-            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0); ;
+            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
 
 
             //设置字体
@@ -1215,7 +1215,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 50;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 50;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -1224,7 +1224,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -1234,7 +1234,7 @@ namespace MyWord
                 left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                 top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                 width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                 this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
             }
@@ -1280,8 +1280,8 @@ namespace MyWord
             this.commen.SetTableColWidth(WordTable, CommenModel.Wa.CentimetersToPoints(this.ChoiceQueGeZiWidth));
             this.WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
             this.WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
-            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0); ;
-            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0); ;
+            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
 
             //设置字体
             this.TempRange = this.WordTable.Range;
@@ -1545,7 +1545,7 @@ namespace MyWord
                 // The next band starts below this band's tallest question, its number row and one
                 // gap row. With 4 options RowMiddle moves from 2 to 8, which matches the 13 rows
                 // ReturnZuNumbersOfShuPai counts for 40 questions.
-                int DaAnShu = maxTmpArray.Select(mm => mm).Max();
+                int DaAnShu = maxTmpArray.Max();
                 RowMiddle = RowMiddle + DaAnShu + 2;
                 RowColumn = tempIndex;
                 i = i + this.NumsInOneRow * this.MeiZuTiShu;
@@ -1599,7 +1599,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 50;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 50;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -1608,7 +1608,7 @@ namespace MyWord
                     left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                     top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                     width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                    height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                    height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                     this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
                 }
@@ -1618,7 +1618,7 @@ namespace MyWord
                 left = CommenModel.Wa.CentimetersToPoints(CommenModel.LeftMargin) + CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth + CommenModel.ColumnSpace) * CommenModel.TextColumnsIndex;
                 top = CommenModel.Wa.CentimetersToPoints(CommenModel.TopMargin) + SubQueTop;
                 width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth);
-                height = CommenModel.Wa.CentimetersToPoints(float.Parse((this.RowsNum * this.ChoiceQueGeZiHeight).ToString())) + 20;
+                height = CommenModel.Wa.CentimetersToPoints(this.RowsNum * this.ChoiceQueGeZiHeight) + 20;
 
                 this.wordShape = this.commen.InsertShape(CommenModel.Wd, (int)MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), left, top, width, height);
             }
@@ -1664,8 +1664,8 @@ namespace MyWord
             this.commen.SetTableColWidth(WordTable, CommenModel.Wa.CentimetersToPoints(this.ChoiceQueGeZiWidth));
             this.WordTable.TopPadding = CommenModel.Wa.CentimetersToPoints(0);
             this.WordTable.BottomPadding = CommenModel.Wa.CentimetersToPoints(0);
-            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0); ;
-            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0); ;
+            this.WordTable.LeftPadding = CommenModel.Wa.CentimetersToPoints(0);
+            this.WordTable.RightPadding = CommenModel.Wa.CentimetersToPoints(0);
 
             //设置字体
             this.TempRange = this.WordTable.Range;

@@ -59,8 +59,8 @@ namespace MyWord
         /// These are the sizes of one cell of the choice-answer grid in centimetres. Both layouts
         /// derive the column count, the table row heights and the frame height from them.
         /// </summary>
-        private float ChoiceQueGeZiWidth = (float)0.5;
-        private float ChoiceQueGeZiHeight = (float)0.4;
+        private float ChoiceQueGeZiWidth = 0.5f;
+        private float ChoiceQueGeZiHeight = 0.4f;
         /// <summary>
         /// The choice-grid methods set this to the table's total row count.
         /// </summary>
@@ -410,7 +410,7 @@ namespace MyWord
                         // Exact 8 pt spacing keeps the small label inside the fixed-height spacing
                         // row.
                         aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
-                        aCell.Range.ParagraphFormat.LineSpacing = (float)8;
+                        aCell.Range.ParagraphFormat.LineSpacing = 8;
                     }
                     // The last cell is always labelled with the running total, so the end of the
                     // grid shows its count even when that count is not a multiple of ZiShuTip.
@@ -420,7 +420,7 @@ namespace MyWord
                         aCell.Range.InsertBefore(a.ToString());
                         commen.SetFont(aCell.Range, "楷书", b, 1);
                         aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
-                        aCell.Range.ParagraphFormat.LineSpacing = (float)8;
+                        aCell.Range.ParagraphFormat.LineSpacing = 8;
                     }
                 }
             }
@@ -477,14 +477,12 @@ namespace MyWord
             // MeiZuTiShu 5 give 2 * 6 + 1 = 13 rows.
             RowsNum = RowsNum * (CommenModel.MeiZuTiShu+1) + 1;
 
-            // The frame sits 5 pt to the right of subQueLeft.
-            float Temp = (float)(subQueLeft + 5.0);
-            float Temp2 = SubQueTop;
             float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 40;
             // The frame is the table height plus 10 pt. Example: 13 rows of 0.4 cm give 5.2 cm.
-            float Height = CommenModel.Wa.CentimetersToPoints(float.Parse((RowsNum * ChoiceQueGeZiHeight).ToString())) + 10;
-            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, Temp, Temp2, Width, Height);
-            obj.Adjustments[1] = (float)0.02;
+            float Height = CommenModel.Wa.CentimetersToPoints(RowsNum * ChoiceQueGeZiHeight) + 10;
+            // The frame sits 5 pt to the right of subQueLeft.
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, subQueLeft + 5, SubQueTop, Width, Height);
+            obj.Adjustments[1] = 0.02f;
 
             obj.LockAnchor = 0;
             // SubQueTop is measured from the top of the page, not from the anchor paragraph.
@@ -499,7 +497,7 @@ namespace MyWord
             WordTable.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
             WordTable.Range.Cells.VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
             WordTable.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
-            WordTable.Range.ParagraphFormat.LineSpacing = (float)12.0;
+            WordTable.Range.ParagraphFormat.LineSpacing = 12;
             // All rows are fixed at ChoiceQueGeZiHeight; with the exact rule Word does not grow a
             // row to fit taller text.
             WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiHeight), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
@@ -544,7 +542,7 @@ namespace MyWord
                 // font set for the whole table.
                 commen.SetFont(aCell.Range, "宋体", 9, 0);
                 aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
-                aCell.Range.ParagraphFormat.LineSpacing = (float)11;
+                aCell.Range.ParagraphFormat.LineSpacing = 11;
                 // A ChoiceNum from 2 to 10 gets that many labels, and any other value leaves only
                 // the question number. BianMa 0 writes letters A, B, and so on, and any other
                 // value writes digits. Each group reserves MaxDaAnShu option columns, so ChoiceNum
@@ -794,13 +792,11 @@ namespace MyWord
             // Each block takes MaxDaAnShu + 2 rows (the number row, the option rows and a gap row),
             // plus one leading row for the whole table; MaxDaAnShu 4 and 2 blocks give 13 rows.
             RowsNum = RowsNum * (CommenModel.MaxDaAnShu+2) + 1;
-            float Temp = (float)(subQueLeft + 5.0);
-            float Temp2 = SubQueTop;
             float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 20;
             // This frame is 20 pt taller than its table and 20 pt narrower than the column.
-            float Height = CommenModel.Wa.CentimetersToPoints(float.Parse((RowsNum * ChoiceQueGeZiHeight).ToString())) + 20;
-            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, Temp, Temp2, Width, Height);
-            obj.Adjustments[1] = (float)0.02;
+            float Height = CommenModel.Wa.CentimetersToPoints(RowsNum * ChoiceQueGeZiHeight) + 20;
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, subQueLeft + 5, SubQueTop, Width, Height);
+            obj.Adjustments[1] = 0.02f;
 
             obj.LockAnchor = 0;
             obj.RelativeVerticalPosition = Microsoft.Office.Interop.Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
@@ -811,7 +807,7 @@ namespace MyWord
             WordTable.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
             WordTable.Range.Cells.VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
             WordTable.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
-            WordTable.Range.ParagraphFormat.LineSpacing = (float)10.0;
+            WordTable.Range.ParagraphFormat.LineSpacing = 10;
             WordTable.Rows.HeightRule = Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly;
             WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(ChoiceQueGeZiHeight), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
 

@@ -54,7 +54,7 @@ namespace MyWord
         /// </summary>
         public Word.Shape InsertShape(Document wd, int type, int color, float left, float top, float width, float height, ref object range)
         {
-            Word.Shape sp = wd.Shapes.AddShape(type, (float)left, top, width, height, ref range);
+            Word.Shape sp = wd.Shapes.AddShape(type, left, top, width, height, ref range);
             sp.Fill.ForeColor.RGB = color;
             sp.Line.Weight = 0;
             // Top is measured from the page's top edge rather than from the anchor paragraph, so
@@ -68,7 +68,7 @@ namespace MyWord
         public Word.Shape InsertShape(Document wd, int type, int color, float left, float top, float width, float height)
         {
             object missing = System.Reflection.Missing.Value;
-            Word.Shape sp = wd.Shapes.AddShape(type, (float)left, top, width, height, ref missing);
+            Word.Shape sp = wd.Shapes.AddShape(type, left, top, width, height, ref missing);
             sp.Fill.ForeColor.RGB = color;
             sp.Line.BackColor.RGB = 0;
             sp.Line.Weight = 0;
@@ -91,8 +91,7 @@ namespace MyWord
             // later through SetTableTheColWidth stay as given.
             object behavior = Word.WdDefaultTableBehavior.wdWord9TableBehavior;
             object autoFitBehavior = Word.WdAutoFitBehavior.wdAutoFitFixed;
-            Word.Table newTalbe = wd.Tables.Add(range, numberRows, numColumns, ref behavior, ref autoFitBehavior);
-            return newTalbe;
+            return wd.Tables.Add(range, numberRows, numColumns, ref behavior, ref autoFitBehavior);
         }
         /// <summary>
         /// 设置表格中的列宽
@@ -132,8 +131,6 @@ namespace MyWord
 
             object start = 0;
             object end = 0;
-            int startRg = 0;
-            int endRg = 0;
 
             // An empty range at the document start is created only to get a Range object. Its
             // bounds are then moved over the cells.
@@ -141,10 +138,8 @@ namespace MyWord
 
             // The range runs from the first character of the start cell to the end of the end
             // cell, so every cell between them is included in Cells.
-            startRg = myTable.Cell(startRowNo, startColumnNo).Range.Start;
-            endRg = myTable.Cell(endRowNo, endColumnNo).Range.End;
-            Rg.Start = startRg;
-            Rg.End = endRg;
+            Rg.Start = myTable.Cell(startRowNo, startColumnNo).Range.Start;
+            Rg.End = myTable.Cell(endRowNo, endColumnNo).Range.End;
 
             Rg.Cells.Merge();
 
@@ -233,14 +228,14 @@ namespace MyWord
         /// </summary>
         public Word.Shape InsertTextBox(Document wd, string text, Microsoft.Office.Core.MsoTextOrientation Orientation, float left, float top, float width, float height, ref object missing)
         {
-            Word.Shape sp = wd.Shapes.AddTextbox(Orientation, (float)left, (float)top, width, height, ref missing);
+            Word.Shape sp = wd.Shapes.AddTextbox(Orientation, left, top, width, height, ref missing);
             sp.TextFrame.TextRange.Text = text;
             return sp;
         }
         public Word.Shape InsertTextBox(Document wd, string text, Microsoft.Office.Core.MsoTextOrientation Orientation, float left, float top, float width, float height)
         {
             object missing = System.Reflection.Missing.Value;
-            Word.Shape sp = wd.Shapes.AddTextbox(Orientation, (float)left, (float)top, width, height, ref missing);
+            Word.Shape sp = wd.Shapes.AddTextbox(Orientation, left, top, width, height, ref missing);
             sp.TextFrame.TextRange.Text = text;
             return sp;
         }

@@ -168,7 +168,7 @@ namespace MyWord
                     //灰底的文本框，显示标题
                     this.WordTextBox = this.commen.InsertTextBox(CommenModel.Wd, this.DaTiTitle, Office.MsoTextOrientation.msoTextOrientationHorizontal, this.BigQArea.Left, this.BigQArea.Top, this.BigQArea.Right - this.BigQArea.Left, this.InsertBigQueHeight);
                     this.WordTextBox.RelativeVerticalPosition = Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
-                    this.commen.SetTextBoxBackColor(this.WordTextBox, 12632256, 0);
+                    this.commen.SetTextBoxBackColor(this.WordTextBox, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Silver), 0);
                 }
                 else
                 {
@@ -323,7 +323,7 @@ namespace MyWord
         private void InsertAreaFrame(bool withTitle)
         {
             float width = this.BigQArea.Right - this.BigQArea.Left;
-            this.SelectSubQueAreaObj = this.commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRectangle, 16777215, this.BigQArea.Left, this.BigQArea.Top, width, this.BigQArea.Bottom - this.BigQArea.Top);
+            this.SelectSubQueAreaObj = this.commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), this.BigQArea.Left, this.BigQArea.Top, width, this.BigQArea.Bottom - this.BigQArea.Top);
             this.SelectSubQueAreaObj.TextFrame.MarginTop = 0;
             this.SelectSubQueAreaObj.TextFrame.MarginBottom = 0;
             if (withTitle)
@@ -481,10 +481,10 @@ namespace MyWord
             // The frame is the table height plus 10 pt. Example: 13 rows of 0.4 cm give 5.2 cm.
             float Height = CommenModel.Wa.CentimetersToPoints(RowsNum * ChoiceQueGeZiHeight) + 10;
             // The frame sits 5 pt to the right of subQueLeft.
-            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, subQueLeft + 5, SubQueTop, Width, Height);
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), subQueLeft + 5, SubQueTop, Width, Height);
             obj.Adjustments[1] = 0.02f;
 
-            obj.LockAnchor = 0;
+            obj.LockAnchor = (int)Office.MsoTriState.msoFalse;
             // SubQueTop is measured from the top of the page, not from the anchor paragraph.
             obj.RelativeVerticalPosition = Microsoft.Office.Interop.Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
             // A transparency of 1 hides the frame outline.
@@ -795,10 +795,10 @@ namespace MyWord
             float Width = CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth) - 20;
             // This frame is 20 pt taller than its table and 20 pt narrower than the column.
             float Height = CommenModel.Wa.CentimetersToPoints(RowsNum * ChoiceQueGeZiHeight) + 20;
-            Word.Shape obj = commen.InsertShape(CommenModel.Wd, 5, 16777215, subQueLeft + 5, SubQueTop, Width, Height);
+            Word.Shape obj = commen.InsertShape(CommenModel.Wd, (int)Office.MsoAutoShapeType.msoShapeRoundedRectangle, System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White), subQueLeft + 5, SubQueTop, Width, Height);
             obj.Adjustments[1] = 0.02f;
 
-            obj.LockAnchor = 0;
+            obj.LockAnchor = (int)Office.MsoTriState.msoFalse;
             obj.RelativeVerticalPosition = Microsoft.Office.Interop.Word.WdRelativeVerticalPosition.wdRelativeVerticalPositionPage;
             obj.Line.Transparency = 1;
 

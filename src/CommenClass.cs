@@ -200,14 +200,14 @@ namespace MyWord
             // and 1.5 cm short of the right and bottom edges. For a 21 cm wide page, the right
             // marks start at 19.5 cm. This needs PageWidth and PageHeight in cm from
             // GetParameters.
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageWidth - 1.5f), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageWidth - 1.5f), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageWidth - 1.5f), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageWidth - 1.5f), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
             //	插入卷型号
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageTypeLeftMargin), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.35f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageTypeLeftMargin), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.35f), CommenModel.Wa.CentimetersToPoints(0.56f));
             //	插入页码
-            InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageNumberBaseMargin + CommenModel.PageNumberMargin * (pageNum - 1)), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.35f), CommenModel.Wa.CentimetersToPoints(0.56f));
+            InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.PageNumberBaseMargin + CommenModel.PageNumberMargin * (pageNum - 1)), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.35f), CommenModel.Wa.CentimetersToPoints(0.56f));
             // Page-number mark left edge = PageNumberBaseMargin + PageNumberMargin * (pageNum -
             // 1). With the defaults 5 and 0.3, page 1 is at 5 cm and page 3 at 5.6 cm, so pageNum
             // is 1-based.
@@ -218,8 +218,8 @@ namespace MyWord
                 // left edge.
                 for (int i = 1; i < CommenModel.TextColumns; i++)
                 {
-                    InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth * i), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
-                    InsertShape(CommenModel.Wd, 1, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth * i), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+                    InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth * i), CommenModel.Wa.CentimetersToPoints(0.9f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
+                    InsertShape(CommenModel.Wd, (int)Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, CommenModel.Wa.CentimetersToPoints(CommenModel.ColWidth * i), CommenModel.Wa.CentimetersToPoints(CommenModel.PageHeight - 1.5f), CommenModel.Wa.CentimetersToPoints(0.71f), CommenModel.Wa.CentimetersToPoints(0.56f));
                 }
             }
         }

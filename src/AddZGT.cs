@@ -344,7 +344,7 @@ namespace MyWord
             // Returns four spaces for each character of str, so "ab" gives 8 spaces; the
             // characters themselves are not copied. A null str throws.
             StringBuilder sb = new StringBuilder();
-            for (int i = str.Length, j = 0; j < i; j++)
+            for (int i = 0; i < str.Length; i++)
             {
                 sb.Append("    ");
             }
@@ -364,13 +364,11 @@ namespace MyWord
         /// <param name="ZiShuTip">几字一行的参数</param>
         private void InsertZuoWenGeZi(Word.Application wa, Word.Document wd, Word.Range range, int NumRows, int NumColumns, float GridHeight, float GridSpacing, int BeginWordCount, int ZiShuTip)
         {
-            int a,b;
-            int i = 1;
-            // a counts cells across the whole grid, starting after BeginWordCount, and it is
+            // wordCount counts cells across the whole grid, starting after BeginWordCount, and it is
             // raised before use, so the first cell is number BeginWordCount + 1. Example:
             // BeginWordCount 80, 3 rows of 20 columns and ZiShuTip 100 put the label 100 under row
             // 1, column 20, and the label 140 under the last cell.
-            a = BeginWordCount;
+            int wordCount = BeginWordCount;
             // The table has NumRows * 2 + 1 rows. Odd rows are thin spacing rows of GridSpacing
             // cm, and rows 2 to 2 * NumRows are the writing rows of GridHeight cm. Example:
             // NumRows 3 gives 7 rows, with writing rows 2, 4 and 6.
@@ -386,27 +384,27 @@ namespace MyWord
             // Every row starts at the spacing height, and the loop then raises only the writing
             // rows to GridHeight, so this call must come before the loop.
             WordTable.Rows.SetHeight(CommenModel.Wa.CentimetersToPoints(GridSpacing), Microsoft.Office.Interop.Word.WdRowHeightRule.wdRowHeightExactly);
-            for (; i < NumRows + 1; i++)
+            for (int i = 1; i <= NumRows; i++)
             {
                 WordTable.Rows[2 * i].Height = CommenModel.Wa.CentimetersToPoints(GridHeight);
                 WordTable.Rows[2 * i].Borders[Microsoft.Office.Interop.Word.WdBorderType.wdBorderVertical].LineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
 
                 for (int j = 1; j <= NumColumns; j++)
                 {
-                    a++;
+                    wordCount++;
                     //四位数以上的数字使用较小的字号
-                    b = 7;
-                    if (a > 999)
+                    int fontSize = 7;
+                    if (wordCount > 999)
                     {
-                        b = 5;
+                        fontSize = 5;
                     }
-                    if (a % ZiShuTip == 0)
+                    if (wordCount % ZiShuTip == 0)
                     {
                         // The count goes in the spacing row under the writing row that holds the
                         // cell, not in the box itself.
                         aCell = WordTable.Cell(2 * i + 1, j);
-                        aCell.Range.InsertBefore(a.ToString());
-                        commen.SetFont(aCell.Range, "楷书", b, 1);
+                        aCell.Range.InsertBefore(wordCount.ToString());
+                        commen.SetFont(aCell.Range, "楷书", fontSize, 1);
                         // Exact 8 pt spacing keeps the small label inside the fixed-height spacing
                         // row.
                         aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
@@ -417,8 +415,8 @@ namespace MyWord
                     else if (i == NumRows && j == NumColumns)
                     {
                         aCell = WordTable.Cell(2 * i + 1, j );
-                        aCell.Range.InsertBefore(a.ToString());
-                        commen.SetFont(aCell.Range, "楷书", b, 1);
+                        aCell.Range.InsertBefore(wordCount.ToString());
+                        commen.SetFont(aCell.Range, "楷书", fontSize, 1);
                         aCell.Range.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceExactly;
                         aCell.Range.ParagraphFormat.LineSpacing = 8;
                     }

@@ -506,10 +506,10 @@ namespace MyWord
 
             this.tempRowNo = 2;
             this.k = 0;
-            // RowMiddle is the column of the current group's number cell, and RowColumn is the row
+            // RowColumn is the column of the current group's number cell, and RowMiddle is the row
             // of its first question. Both start at 2, so row 1 and column 1 stay blank.
-            int RowMiddle = 2;
             int RowColumn = 2;
+            int RowMiddle = 2;
             // This must start from the same width as in ReturnZuNumbers so the wrap points match.
             int YuColumnCounts = (int)((CommenModel.ColWidth - 0.2) / this.ChoiceQueGeZiWidth);
             int CurrentColumnCounts = YuColumnCounts;
@@ -548,20 +548,20 @@ namespace MyWord
                     // options in 3–6 and column 7 empty. Group 2 then starts at 15 − 9 + 2 = 8.
                     if (YuColumnCounts == CurrentColumnCounts)
                     {
-                        RowMiddle = 2;
+                        RowColumn = 2;
                     }
                     else
                     {
-                        RowMiddle = CurrentColumnCounts - YuColumnCounts + 2;
+                        RowColumn = CurrentColumnCounts - YuColumnCounts + 2;
                     }
                     YuColumnCounts = YuColumnCounts - DaAnShu - 2;
                 }
                 else
                 {
                     //转到第二行
-                    RowColumn = RowColumn + this.MeiZuTiShu + 1;
+                    RowMiddle = RowMiddle + this.MeiZuTiShu + 1;
                     YuColumnCounts = CurrentColumnCounts - DaAnShu - 2;
-                    RowMiddle = 2;
+                    RowColumn = 2;
                 }
 
                 for (int j = i; j < (i + this.MeiZuTiShu); j++)
@@ -576,8 +576,8 @@ namespace MyWord
 
                     // A group's questions run down the rows. Each number goes in the group's
                     // number column, with its options in the cells to the right.
-                    this.commen.InsertTextToCell(WordTable, this.ChoiceQueIds[j].ToString(), RowColumn + j - i, RowMiddle);
-                    this.aCell = this.WordTable.Cell(RowColumn + j - i, RowMiddle);
+                    this.commen.InsertTextToCell(WordTable, this.ChoiceQueIds[j].ToString(), RowMiddle + j - i, RowColumn);
+                    this.aCell = this.WordTable.Cell(RowMiddle + j - i, RowColumn);
                     // Number cells get 宋体 9 pt with 11-pt exact spacing, overriding the table
                     // font.
                     this.commen.SetFont(this.aCell.Range, "宋体", 9, 0);
@@ -593,189 +593,189 @@ namespace MyWord
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
                         }
                     }
                     if (this.DaAnShu == 3)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
                         }
                     }
                     else if (this.DaAnShu == 4)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
                         }
                     }
                     else if (this.DaAnShu == 5)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
                         }
                     }
                     else if (this.DaAnShu == 6)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "F", RowColumn + j - i, RowMiddle + 6);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "F", RowMiddle + j - i, RowColumn + 6);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "6", RowColumn + j - i, RowMiddle + 6);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "6", RowMiddle + j - i, RowColumn + 6);
                         }
                     }
                     else if (this.DaAnShu == 7)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "F", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "G", RowColumn + j - i, RowMiddle + 7);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "F", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "G", RowMiddle + j - i, RowColumn + 7);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "6", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "7", RowColumn + j - i, RowMiddle + 7);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "6", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "7", RowMiddle + j - i, RowColumn + 7);
                         }
                     }
                     else if (this.DaAnShu == 8)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "F", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "G", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "H", RowColumn + j - i, RowMiddle + 8);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "F", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "G", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "H", RowMiddle + j - i, RowColumn + 8);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "6", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "7", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "8", RowColumn + j - i, RowMiddle + 8);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "6", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "7", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "8", RowMiddle + j - i, RowColumn + 8);
                         }
                     }
                     else if (this.DaAnShu == 9)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "F", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "G", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "H", RowColumn + j - i, RowMiddle + 8);
-                            this.commen.InsertTextToCell(WordTable, "I", RowColumn + j - i, RowMiddle + 9);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "F", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "G", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "H", RowMiddle + j - i, RowColumn + 8);
+                            this.commen.InsertTextToCell(WordTable, "I", RowMiddle + j - i, RowColumn + 9);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "6", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "7", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "8", RowColumn + j - i, RowMiddle + 8);
-                            this.commen.InsertTextToCell(WordTable, "9", RowColumn + j - i, RowMiddle + 9);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "6", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "7", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "8", RowMiddle + j - i, RowColumn + 8);
+                            this.commen.InsertTextToCell(WordTable, "9", RowMiddle + j - i, RowColumn + 9);
                         }
                     }
                     else if (this.DaAnShu == 10)
                     {
                         if (this.ChoiceQueBianMaType == 0)
                         {
-                            this.commen.InsertTextToCell(WordTable, "A", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "B", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "C", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "D", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "E", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "F", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "G", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "H", RowColumn + j - i, RowMiddle + 8);
-                            this.commen.InsertTextToCell(WordTable, "I", RowColumn + j - i, RowMiddle + 9);
-                            this.commen.InsertTextToCell(WordTable, "J", RowColumn + j - i, RowMiddle + 10);
+                            this.commen.InsertTextToCell(WordTable, "A", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "B", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "C", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "D", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "E", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "F", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "G", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "H", RowMiddle + j - i, RowColumn + 8);
+                            this.commen.InsertTextToCell(WordTable, "I", RowMiddle + j - i, RowColumn + 9);
+                            this.commen.InsertTextToCell(WordTable, "J", RowMiddle + j - i, RowColumn + 10);
                         }
                         else
                         {
-                            this.commen.InsertTextToCell(WordTable, "1", RowColumn + j - i, RowMiddle + 1);
-                            this.commen.InsertTextToCell(WordTable, "2", RowColumn + j - i, RowMiddle + 2);
-                            this.commen.InsertTextToCell(WordTable, "3", RowColumn + j - i, RowMiddle + 3);
-                            this.commen.InsertTextToCell(WordTable, "4", RowColumn + j - i, RowMiddle + 4);
-                            this.commen.InsertTextToCell(WordTable, "5", RowColumn + j - i, RowMiddle + 5);
-                            this.commen.InsertTextToCell(WordTable, "6", RowColumn + j - i, RowMiddle + 6);
-                            this.commen.InsertTextToCell(WordTable, "7", RowColumn + j - i, RowMiddle + 7);
-                            this.commen.InsertTextToCell(WordTable, "8", RowColumn + j - i, RowMiddle + 8);
-                            this.commen.InsertTextToCell(WordTable, "9", RowColumn + j - i, RowMiddle + 9);
-                            this.commen.InsertTextToCell(WordTable, "10", RowColumn + j - i, RowMiddle + 10);
+                            this.commen.InsertTextToCell(WordTable, "1", RowMiddle + j - i, RowColumn + 1);
+                            this.commen.InsertTextToCell(WordTable, "2", RowMiddle + j - i, RowColumn + 2);
+                            this.commen.InsertTextToCell(WordTable, "3", RowMiddle + j - i, RowColumn + 3);
+                            this.commen.InsertTextToCell(WordTable, "4", RowMiddle + j - i, RowColumn + 4);
+                            this.commen.InsertTextToCell(WordTable, "5", RowMiddle + j - i, RowColumn + 5);
+                            this.commen.InsertTextToCell(WordTable, "6", RowMiddle + j - i, RowColumn + 6);
+                            this.commen.InsertTextToCell(WordTable, "7", RowMiddle + j - i, RowColumn + 7);
+                            this.commen.InsertTextToCell(WordTable, "8", RowMiddle + j - i, RowColumn + 8);
+                            this.commen.InsertTextToCell(WordTable, "9", RowMiddle + j - i, RowColumn + 9);
+                            this.commen.InsertTextToCell(WordTable, "10", RowMiddle + j - i, RowColumn + 10);
                         }
                     }
                     if (j == QiShiTiHao + TiShu - 1)

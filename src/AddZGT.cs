@@ -518,24 +518,23 @@ namespace MyWord
                 commen.SetFont(TempRange, CommenModel.FontName, 14, 0);
             }
             
-            int iRow = StartColIndex;
-            int iCol = 2;
+            int iCol = StartColIndex;
+            int iRow = 2;
             int iTm = 0;
             int m = 1;
             int ChoiceNum = 0;
             int BianMa = 0;
-            // In this layout iCol + iTm is passed as the row and iRow as the column, as
-            // WordTable.Cell(row, column) below shows. Each question takes one row, with its
-            // number in column iRow and its options in the next ChoiceNum columns. Example with
+            // iRow + iTm is the question's row and iCol the group's number column. Each question
+            // takes one row, with its number in column iCol and its options in the next ChoiceNum columns. Example with
             // MeiZuTiShu 5, MaxDaAnShu 4 and StartColIndex 2: questions 1 to 5 fill rows 2 to 6 at
             // column 2, and question 6 starts again at row 2, column 8.
             for (int i = 0; i < TiShu; i++)
             {
                 // ChoiceQueIds, ChoiceQueBeiXuanShu and ChoiceQueDaAnBianMa are all read at i +
                 // QiShiTiHao, so each must hold at least QiShiTiHao + TiShu entries.
-                commen.InsertTextToCell(WordTable, CommenModel.ChoiceQueIds[i + QiShiTiHao].ToString(), iCol + iTm, iRow);
+                commen.InsertTextToCell(WordTable, CommenModel.ChoiceQueIds[i + QiShiTiHao].ToString(), iRow + iTm, iCol);
                 //设置单元格字体
-                aCell = WordTable.Cell(iCol + iTm, iRow);
+                aCell = WordTable.Cell(iRow + iTm, iCol);
                 // Question numbers use a smaller fixed font than the option labels, which take the
                 // font set for the whole table.
                 commen.SetFont(aCell.Range, "宋体", 9, 0);
@@ -551,200 +550,200 @@ namespace MyWord
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
                     }
                     else { 
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
                     }
                 }
                 if (ChoiceNum == 3)
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
                     }
                 }
                 else if (ChoiceNum == 4)
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
                     }
                 }
                 else if (ChoiceNum == 5)
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
                     }
                 }
                 else if (ChoiceNum == 6)
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "F", iRow + iTm, iCol + 6);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "6", iRow + iTm, iCol + 6);
                     }
                 }
                 else if (ChoiceNum == 7)
                 {
                     if (BianMa == 0) {
-                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
-                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
-                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
+                    commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                    commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                    commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                    commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                    commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
+                    commen.InsertTextToCell(WordTable, "F", iRow + iTm, iCol + 6);
+                    commen.InsertTextToCell(WordTable, "G", iRow + iTm, iCol + 7);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
-                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "6", iRow + iTm, iCol + 6);
+                        commen.InsertTextToCell(WordTable, "7", iRow + iTm, iCol + 7);
                     }
                 }
                 else if (ChoiceNum == 8)
                 {
                     if (BianMa == 0) {
-                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
-                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
-                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
-                    commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
+                    commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                    commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                    commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                    commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                    commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
+                    commen.InsertTextToCell(WordTable, "F", iRow + iTm, iCol + 6);
+                    commen.InsertTextToCell(WordTable, "G", iRow + iTm, iCol + 7);
+                    commen.InsertTextToCell(WordTable, "H", iRow + iTm, iCol + 8);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
-                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
-                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "6", iRow + iTm, iCol + 6);
+                        commen.InsertTextToCell(WordTable, "7", iRow + iTm, iCol + 7);
+                        commen.InsertTextToCell(WordTable, "8", iRow + iTm, iCol + 8);
                     }
                 }
                 else if (ChoiceNum == 9)
                 {
                     if (BianMa == 0) {
-                    commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                    commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                    commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                    commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                    commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
-                    commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
-                    commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
-                    commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
-                    commen.InsertTextToCell(WordTable, "I", iCol + iTm, iRow + 9);
+                    commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                    commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                    commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                    commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                    commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
+                    commen.InsertTextToCell(WordTable, "F", iRow + iTm, iCol + 6);
+                    commen.InsertTextToCell(WordTable, "G", iRow + iTm, iCol + 7);
+                    commen.InsertTextToCell(WordTable, "H", iRow + iTm, iCol + 8);
+                    commen.InsertTextToCell(WordTable, "I", iRow + iTm, iCol + 9);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
-                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
-                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
-                        commen.InsertTextToCell(WordTable, "9", iCol + iTm, iRow + 9);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "6", iRow + iTm, iCol + 6);
+                        commen.InsertTextToCell(WordTable, "7", iRow + iTm, iCol + 7);
+                        commen.InsertTextToCell(WordTable, "8", iRow + iTm, iCol + 8);
+                        commen.InsertTextToCell(WordTable, "9", iRow + iTm, iCol + 9);
                     }
                 }
                 else if (ChoiceNum == 10)
                 {
                     if (BianMa == 0)
                     {
-                        commen.InsertTextToCell(WordTable, "A", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "B", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "C", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "D", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "E", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "F", iCol + iTm, iRow + 6);
-                        commen.InsertTextToCell(WordTable, "G", iCol + iTm, iRow + 7);
-                        commen.InsertTextToCell(WordTable, "H", iCol + iTm, iRow + 8);
-                        commen.InsertTextToCell(WordTable, "I", iCol + iTm, iRow + 9);
-                        commen.InsertTextToCell(WordTable, "J", iCol + iTm, iRow + 10);
+                        commen.InsertTextToCell(WordTable, "A", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "B", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "C", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "D", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "E", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "F", iRow + iTm, iCol + 6);
+                        commen.InsertTextToCell(WordTable, "G", iRow + iTm, iCol + 7);
+                        commen.InsertTextToCell(WordTable, "H", iRow + iTm, iCol + 8);
+                        commen.InsertTextToCell(WordTable, "I", iRow + iTm, iCol + 9);
+                        commen.InsertTextToCell(WordTable, "J", iRow + iTm, iCol + 10);
                     }
                     else
                     {
-                        commen.InsertTextToCell(WordTable, "1", iCol + iTm, iRow + 1);
-                        commen.InsertTextToCell(WordTable, "2", iCol + iTm, iRow + 2);
-                        commen.InsertTextToCell(WordTable, "3", iCol + iTm, iRow + 3);
-                        commen.InsertTextToCell(WordTable, "4", iCol + iTm, iRow + 4);
-                        commen.InsertTextToCell(WordTable, "5", iCol + iTm, iRow + 5);
-                        commen.InsertTextToCell(WordTable, "6", iCol + iTm, iRow + 6);
-                        commen.InsertTextToCell(WordTable, "7", iCol + iTm, iRow + 7);
-                        commen.InsertTextToCell(WordTable, "8", iCol + iTm, iRow + 8);
-                        commen.InsertTextToCell(WordTable, "9", iCol + iTm, iRow + 9);
-                        commen.InsertTextToCell(WordTable, "10", iCol + iTm, iRow + 10);
+                        commen.InsertTextToCell(WordTable, "1", iRow + iTm, iCol + 1);
+                        commen.InsertTextToCell(WordTable, "2", iRow + iTm, iCol + 2);
+                        commen.InsertTextToCell(WordTable, "3", iRow + iTm, iCol + 3);
+                        commen.InsertTextToCell(WordTable, "4", iRow + iTm, iCol + 4);
+                        commen.InsertTextToCell(WordTable, "5", iRow + iTm, iCol + 5);
+                        commen.InsertTextToCell(WordTable, "6", iRow + iTm, iCol + 6);
+                        commen.InsertTextToCell(WordTable, "7", iRow + iTm, iCol + 7);
+                        commen.InsertTextToCell(WordTable, "8", iRow + iTm, iCol + 8);
+                        commen.InsertTextToCell(WordTable, "9", iRow + iTm, iCol + 9);
+                        commen.InsertTextToCell(WordTable, "10", iRow + iTm, iCol + 10);
                     }
                 }
                 iTm++;
                 //每行末尾换行
                 if (m % CommenModel.MeiZuTiShu == 0)
                 {
-                    iRow = iRow +CommenModel.MaxDaAnShu + 2;
+                    iCol = iCol +CommenModel.MaxDaAnShu + 2;
                     iTm = 0;
                 }
 
                 //每列运算结束后换行
                 if (m % (MeiHangTiShu * CommenModel.MeiZuTiShu) == 0)
                 {
-                    iCol = iCol + CommenModel.MeiZuTiShu+1;
-                    iRow = StartColIndex;
+                    iRow = iRow + CommenModel.MeiZuTiShu+1;
+                    iCol = StartColIndex;
                     iTm = 0;
                 }
                 m++;

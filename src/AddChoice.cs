@@ -1191,10 +1191,10 @@ namespace MyWord
 
             this.HalfRowNum = 0;
             //tempIndex用来调整空列
-            int tempIndex = (this.ColsNum - this.NumsInOneRow * (this.MaxDaAnShu + 1)) / 2 + 1;
-            // The first number column is half the columns not taken by NumsInOneRow × (MaxDaAnShu
-            // + 1), plus 1, with 1 raised to 2. With 34 columns, 5 groups and MaxDaAnShu 4: (34 −
-            // 25) / 2 + 1 = 5.
+            int tempIndex = (this.ColsNum - this.NumsInOneRow * (this.MeiZuTiShu + 1)) / 2 + 1;
+            // The first number column is half the columns not taken by NumsInOneRow × (MeiZuTiShu
+            // + 1), plus 1, with 1 raised to 2. With 22 columns and 3 groups of 5: (22 − 18) / 2 +
+            // 1 = 3.
             if (tempIndex == 1)
             {
                 tempIndex = 2;

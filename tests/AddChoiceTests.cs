@@ -62,17 +62,26 @@ namespace MyWord.Tests
             Assert.Equal(41, CommenModel.ZGTNumber);
         }
 
-        [Fact]
-        public void ShuPaiPutsTheNumbersAlongARowWithTheirOptionsBelow()
+        [Theory]
+        [InlineData(4)]
+        // 三组 5 题占 18 列，余 4 列两边各半，与备选答案数无关
+        [InlineData(10)]
+        public void ShuPaiPutsTheNumbersAlongARowWithTheirOptionsBelow(int answerNum)
         {
-            this.Generate(f => Find<ComboBox>(f, "cbbPLFS").SelectedIndex = 1);
+            this.Generate(f =>
+            {
+                Find<ComboBox>(f, "cbbPLFS").SelectedIndex = 1;
+                Set(f, "txtAnswerNum1", answerNum.ToString());
+            });
 
+            string[] options = "ABCDEFGHIJ".Take(answerNum).Select(c => c.ToString()).ToArray();
+            int band = answerNum + 2;
             Word.Table table = this.TableIn(this.Frames().Single());
-            Assert.Equal(1 + 3 * 6, table.Rows.Count);
-            Assert.Equal(new[] { "1", "A", "B", "C", "D", "" }, Texts(table, 2, 4, 1, 0, 6));
-            Assert.Equal(new[] { "5", "", "6" }, Texts(table, 2, 8, 0, 1, 3));
-            Assert.Equal(new[] { "16", "A", "B", "C", "D" }, Texts(table, 8, 4, 1, 0, 5));
-            Assert.Equal(new[] { "40", "D" }, Texts(table, 14, 14, 4, 0, 2));
+            Assert.Equal(1 + 3 * band, table.Rows.Count);
+            Assert.Equal(new[] { "1" }.Concat(options).Concat(new[] { "" }), Texts(table, 2, 3, 1, 0, band));
+            Assert.Equal(new[] { "5", "", "6" }, Texts(table, 2, 7, 0, 1, 3));
+            Assert.Equal(new[] { "16" }.Concat(options), Texts(table, 2 + band, 3, 1, 0, answerNum + 1));
+            Assert.Equal(new[] { "40", options.Last() }, Texts(table, 2 + 2 * band, 13, answerNum, 0, 2));
         }
 
         [Fact]
@@ -136,7 +145,7 @@ namespace MyWord.Tests
             Word.Table second = this.TableIn(frames[1]);
             // 9 行组（或 9 段）共 135 题留在第一栏
             Assert.Equal(9 * 6 + 1, first.Rows.Count);
-            Assert.Equal("136", second.Cell(2, plfs == 0 ? 2 : 4).Range.Text);
+            Assert.Equal("136", second.Cell(2, plfs == 0 ? 2 : 3).Range.Text);
             Assert.Equal(1, CommenModel.TextColumnsIndex);
             Assert.Equal(frames[1].Height, CommenModel.HeadHeightAndChoiceHeight, 2);
             Assert.Equal(201, CommenModel.ZGTNumber);
